@@ -1,0 +1,30 @@
+#if ANDROID
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Graphics;
+
+namespace Fenmenex.CloudNected.MAUI.Controls;
+
+public class InsetsOnApplyWindowInsetsListener : Java.Lang.Object, AndroidX.Core.View.IOnApplyWindowInsetsListener
+{
+    public AndroidX.Core.View.WindowInsetsCompat? OnApplyWindowInsets(Android.Views.View? v, AndroidX.Core.View.WindowInsetsCompat? windowInsets)
+    {
+        App.SafeAreaPadding = windowInsets!.ToThickness();
+
+        return AndroidX.Core.View.ViewCompat.OnApplyWindowInsets(v!, windowInsets);
+    }
+}
+
+public static class WindowInsetsExtensions
+{
+    public static Thickness ToThickness(this AndroidX.Core.View.WindowInsetsCompat windowInsets)
+    {
+        var b = windowInsets.GetInsets(AndroidX.Core.View.WindowInsetsCompat.Type.SystemBars());
+
+        return new Thickness(
+            left: b.Left / DeviceDisplay.MainDisplayInfo.Density,
+            top: b.Top / DeviceDisplay.MainDisplayInfo.Density,
+            right: b.Right / DeviceDisplay.MainDisplayInfo.Density,
+            bottom: b.Bottom / DeviceDisplay.MainDisplayInfo.Density);
+    }
+}
+#endif

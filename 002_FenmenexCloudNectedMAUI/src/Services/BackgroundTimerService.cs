@@ -1,0 +1,13 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Java.Lang;
+using static Android.Provider.Settings;
+
+namespace Fenmenex.CloudNected.MAUI.Services
+{
+    /// <summary>
+    /// wasRequested distinguishes a disconnect that was asked for from one that happened otherwise.
+    /// </summary>
+    public delegate void CallDisconnectedAction(bool wasRequested);
+}

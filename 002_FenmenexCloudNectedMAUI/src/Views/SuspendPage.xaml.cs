@@ -1,0 +1,19 @@
+using FFImageLoading.Maui;
+using Maui.TouchEffect;
+using Prism.Commands;
+using Prism.Navigation.Xaml;
+using Fenmenex.CloudNected.MAUI.Controls;
+using Fenmenex.CloudNected.MAUI.Resources;
+using Fenmenex.CloudNected.MAUI.ViewModels;
+
+namespace Fenmenex.CloudNected.MAUI.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SuspendPage : CustomContentPage
+    {
+        public SuspendPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
