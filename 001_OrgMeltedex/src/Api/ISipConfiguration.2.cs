@@ -3,10 +3,8 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Api;
 
-[global::Android.Runtime.Register ("org/meltedex/api/ISipConfiguration", "", "Org.Meltedex.Api.ISipConfigurationInvoker")]
 public partial interface ISipConfiguration : global::Android.OS.IInterface {
 
-	[global::Android.Runtime.Register ("org/meltedex/api/ISipConfiguration$Default", DoNotGenerateAcw=true)]
 	public partial class Default : global::Java.Lang.Object, global::Org.Meltedex.Api.ISipConfiguration {
 #pragma warning disable 0169
 		/// <summary>

@@ -2,10 +2,8 @@ using System;
 using Java.Interop;
 
 namespace Org.Meltedex.Api {
-	[global::Android.Runtime.Register ("org/meltedex/api/ISipConfiguration", "", "Org.Meltedex.Api.ISipConfigurationInvoker")]
 	public partial interface ISipConfiguration : global::Android.OS.IInterface, global::Java.Interop.IJavaPeerable {
 
-		[global::Android.Runtime.RegisterAttribute ("org/meltedex/api/ISipConfiguration$Default", DoNotGenerateAcw=true)]
 		public partial class Default : global::Java.Lang.Object, global::Org.Meltedex.Api.ISipConfiguration {
 			/// <summary>
 			/// Every method in this class follows one pattern. The Register attribute ties the

@@ -5,10 +5,8 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Org.Meltedex.Api {
-	[Register ("org/meltedex/api/ISipService", "", "Org.Meltedex.Api.ISipServiceInvoker")]
 	public partial interface ISipService : global::Android.OS.IInterface {
 
-		[Register ("org/meltedex/api/ISipService$Default", DoNotGenerateAcw=true)]
 		public partial class Default : global::Java.Lang.Object, global::Org.Meltedex.Api.ISipService {
 			/// <summary>
 			/// The third argument names the static handler getter that the runtime finds by name

@@ -4,10 +4,8 @@ using Android.Runtime;
 namespace Org.Meltedex.Api {
 
 
-	[global::Android.Runtime.Register ("org/meltedex/api/ISipService", "", "Org.Meltedex.Api.ISipServiceInvoker")]
 	public partial interface ISipService : global::Android.OS.IInterface {
 
-		[global::Android.Runtime.Register ("org/meltedex/api/ISipService$Stub", DoNotGenerateAcw=true)]
 		public abstract partial class Stub : global::Android.OS.Binder, global::Org.Meltedex.Api.ISipService {
 #pragma warning disable 0169
 			/// <summary>
@@ -36,7 +34,6 @@ namespace Org.Meltedex.Api {
 			/// field. If it were held only in a local, the garbage collector could reclaim it while
 			/// Java still calls it.
 			/// </summary>
-			static Delegate? cb_addAllAccounts_AddAllAccounts_V;
 #pragma warning disable 0169
 			static Delegate GetAddAllAccountsHandler ()
 			{
@@ -54,7 +51,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_addBuddy_AddBuddy_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetAddBuddy_Ljava_lang_String_Handler ()
 			{
@@ -73,7 +69,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_addMessenger_AddMessenger_Landroid_content_Intent__V;
 #pragma warning disable 0169
 			static Delegate GetAddMessenger_Landroid_content_Intent_Handler ()
 			{
@@ -92,7 +87,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_adjustVolume_AdjustVolume_Lorg_meltedex_api_SipCallSession_II_V;
 #pragma warning disable 0169
 			static Delegate GetAdjustVolume_Lorg_meltedex_api_SipCallSession_IIHandler ()
 			{
@@ -114,7 +108,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_answer_Answer_IIZ_I;
 #pragma warning disable 0169
 			static Delegate GetAnswer_IIZHandler ()
 			{
@@ -134,7 +127,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_askThreadedRestart_AskThreadedRestart_V;
 #pragma warning disable 0169
 			static Delegate GetAskThreadedRestartHandler ()
 			{
@@ -150,7 +142,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_callUpdate_CallUpdate_IZZ_I;
 #pragma warning disable 0169
 			static Delegate GetCallUpdate_IZZHandler ()
 			{
@@ -169,7 +160,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_canRecord_CanRecord_I_Z;
 #pragma warning disable 0169
 			static Delegate GetCanRecord_IHandler ()
 			{
@@ -188,7 +178,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_confAdjustRxLevel_ConfAdjustRxLevel_IF_V;
 #pragma warning disable 0169
 			static Delegate GetConfAdjustRxLevel_IFHandler ()
 			{
@@ -208,7 +197,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_confAdjustTxLevel_ConfAdjustTxLevel_IF_V;
 #pragma warning disable 0169
 			static Delegate GetConfAdjustTxLevel_IFHandler ()
 			{
@@ -228,7 +216,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_confGetRxLevel_ConfGetRxLevel_I_F;
 #pragma warning disable 0169
 			static Delegate GetConfGetRxLevel_IHandler ()
 			{
@@ -247,7 +234,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_confGetRxTxLevel_ConfGetRxTxLevel_I_J;
 #pragma warning disable 0169
 			static Delegate GetConfGetRxTxLevel_IHandler ()
 			{
@@ -267,7 +253,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_confGetTxLevel_ConfGetTxLevel_I_F;
 #pragma warning disable 0169
 			static Delegate GetConfGetTxLevel_IHandler ()
 			{
@@ -283,7 +268,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_createTransports_CreateTransports_V;
 #pragma warning disable 0169
 			static Delegate GetCreateTransportsHandler ()
 			{
@@ -303,7 +287,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_destroy_Destroy_V;
 #pragma warning disable 0169
 			static Delegate GetDestroyHandler ()
 			{
@@ -323,7 +306,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_forceStopService_ForceStopService_V;
 #pragma warning disable 0169
 			static Delegate GetForceStopServiceHandler ()
 			{
@@ -339,7 +321,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getCallInfo_GetCallInfo_I_Lorg_meltedex_api_SipCallSession_;
 #pragma warning disable 0169
 			static Delegate GetGetCallInfo_IHandler ()
 			{
@@ -360,7 +341,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getCalls_GetCalls_arrayLorg_meltedex_api_SipCallSession_;
 #pragma warning disable 0169
 			static Delegate GetGetCallsHandler ()
 			{
@@ -380,7 +360,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getLocalWndId_GetLocalWndId_I_I;
 #pragma warning disable 0169
 			static Delegate GetGetLocalWndId_IHandler ()
 			{
@@ -399,7 +378,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getPresence_GetPresence_J_I;
 #pragma warning disable 0169
 			static Delegate GetGetPresence_JHandler ()
 			{
@@ -418,7 +396,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getPresenceStatus_GetPresenceStatus_J_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetGetPresenceStatus_JHandler ()
 			{
@@ -438,7 +415,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getSipProfileState_GetSipProfileState_J_Lorg_meltedex_api_SipProfileState_;
 #pragma warning disable 0169
 			static Delegate GetGetSipProfileState_JHandler ()
 			{
@@ -458,7 +434,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_hangup_Hangup_II_I;
 #pragma warning disable 0169
 			static Delegate GetHangup_IIHandler ()
 			{
@@ -477,7 +452,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_hold_Hold_I_I;
 #pragma warning disable 0169
 			static Delegate GetHold_IHandler ()
 			{
@@ -496,7 +470,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_ignoreNextOutgoingCallFor_IgnoreNextOutgoingCallFor_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetIgnoreNextOutgoingCallFor_Ljava_lang_String_Handler ()
 			{
@@ -516,7 +489,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_initialize_Initialize_V;
 #pragma warning disable 0169
 			static Delegate GetInitializeHandler ()
 			{
@@ -533,7 +505,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_isRecording_IsRecording_I_Z;
 #pragma warning disable 0169
 			static Delegate GetIsRecording_IHandler ()
 			{
@@ -551,7 +522,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_joinAllCallsToConf_JoinAllCallsToConf_V;
 #pragma warning disable 0169
 			static Delegate GetJoinAllCallsToConfHandler ()
 			{
@@ -569,7 +539,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_makeCall_MakeCall_Ljava_lang_String_J_I;
 #pragma warning disable 0169
 			static Delegate GetMakeCall_Ljava_lang_String_JHandler ()
 			{
@@ -591,7 +560,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_makeCallWithOptions_MakeCallWithOptions_Ljava_lang_String_JLandroid_os_Bundle__I;
 #pragma warning disable 0169
 			static Delegate GetMakeCallWithOptions_Ljava_lang_String_JLandroid_os_Bundle_Handler ()
 			{
@@ -616,7 +584,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_playWaveFile_PlayWaveFile_Ljava_lang_String_II_V;
 #pragma warning disable 0169
 			static Delegate GetPlayWaveFile_Ljava_lang_String_IIHandler ()
 			{
@@ -637,7 +604,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_reAddAllAccounts_ReAddAllAccounts_V;
 #pragma warning disable 0169
 			static Delegate GetReAddAllAccountsHandler ()
 			{
@@ -655,7 +621,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_readCallMediaQuality_ReadCallMediaQuality_IZ_Lorg_meltedex_api_RalvotraPhoneMediaQuality_;
 #pragma warning disable 0169
 			static Delegate GetReadCallMediaQuality_IZHandler ()
 			{
@@ -675,7 +640,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_refreshVideoDevices_RefreshVideoDevices_V;
 #pragma warning disable 0169
 			static Delegate GetRefreshVideoDevicesHandler ()
 			{
@@ -691,7 +655,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_reinvite_Reinvite_IZ_I;
 #pragma warning disable 0169
 			static Delegate GetReinvite_IZHandler ()
 			{
@@ -708,7 +671,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_removeAccount_RemoveAccount_J_V;
 #pragma warning disable 0169
 			static Delegate GetRemoveAccount_JHandler ()
 			{
@@ -725,7 +687,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_removeAllAccounts_RemoveAllAccounts_V;
 #pragma warning disable 0169
 			static Delegate GetRemoveAllAccountsHandler ()
 			{
@@ -742,7 +703,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_removeBuddy_RemoveBuddy_Ljava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetRemoveBuddy_Ljava_lang_String_Handler ()
 			{

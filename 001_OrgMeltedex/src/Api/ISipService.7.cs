@@ -6,7 +6,6 @@ namespace Org.Meltedex.Api {
 	{
 		public abstract partial class Stub : global::Android.OS.Binder, global::Org.Meltedex.Api.ISipService
 		{
-			static Delegate? cb_removeMessenger_RemoveMessenger_Landroid_content_Intent__V;
 #pragma warning disable 0169
 			/// <summary>
 			/// The delegate is built on first request and reused afterwards. Mono.Android finds
@@ -45,7 +44,6 @@ namespace Org.Meltedex.Api {
 			/// <summary>
 			/// This method has no arguments beyond env and receiver, hence the PP_V marshal type.
 			/// </summary>
-			static Delegate? cb_restartSipStack_RestartSipStack_V;
 #pragma warning disable 0169
 			static Delegate GetRestartSipStackHandler ()
 			{
@@ -61,7 +59,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_rotateCapturer_RotateCapturer_II_V;
 #pragma warning disable 0169
 			static Delegate GetRotateCapturer_IIHandler ()
 			{
@@ -81,7 +78,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_rotateVideo_RotateVideo_IZI_V;
 #pragma warning disable 0169
 			static Delegate GetRotateVideo_IZIHandler ()
 			{
@@ -101,7 +97,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sendDtmf_SendDtmf_II_I;
 #pragma warning disable 0169
 			static Delegate GetSendDtmf_IIHandler ()
 			{
@@ -121,7 +116,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sendEventMessage_SendEventMessage_ILandroid_os_Bundle__V;
 #pragma warning disable 0169
 			static Delegate GetSendEventMessage_ILandroid_os_Bundle_Handler ()
 			{
@@ -144,7 +138,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sendMessage_SendMessage_Ljava_lang_String_Ljava_lang_String_J_V;
 #pragma warning disable 0169
 			static Delegate GetSendMessage_Ljava_lang_String_Ljava_lang_String_JHandler ()
 			{
@@ -168,7 +161,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sendNotify_SendNotify_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetSendNotify_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Handler ()
 			{
@@ -192,7 +184,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setAccountRegistration_SetAccountRegistration_JI_V;
 #pragma warning disable 0169
 			static Delegate GetSetAccountRegistration_JIHandler ()
 			{
@@ -212,7 +203,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setBluetoothOn_SetBluetoothOn_Z_V;
 #pragma warning disable 0169
 			static Delegate GetSetBluetoothOn_ZHandler ()
 			{
@@ -231,7 +221,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setCurrentCall_SetCurrentCall_I_Z;
 #pragma warning disable 0169
 			static Delegate GetSetCurrentCall_IHandler ()
 			{
@@ -251,7 +240,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setEchoCancellation_SetEchoCancellation_Z_V;
 #pragma warning disable 0169
 			static Delegate GetSetEchoCancellation_ZHandler ()
 			{
@@ -267,7 +255,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setMicrophoneMute_SetMicrophoneMute_Z_V;
 #pragma warning disable 0169
 			static Delegate GetSetMicrophoneMute_ZHandler ()
 			{
@@ -283,7 +270,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setPresence_SetPresence_ILjava_lang_String_J_V;
 #pragma warning disable 0169
 			static Delegate GetSetPresence_ILjava_lang_String_JHandler ()
 			{
@@ -304,7 +290,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setSendingRtpAudio_SetSendingRtpAudio_IZ_V;
 #pragma warning disable 0169
 			static Delegate GetSetSendingRtpAudio_IZHandler ()
 			{
@@ -323,7 +308,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setSendingRtpVideo_SetSendingRtpVideo_IZ_V;
 #pragma warning disable 0169
 			static Delegate GetSetSendingRtpVideo_IZHandler ()
 			{
@@ -339,7 +323,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setSpeakerphoneOn_SetSpeakerphoneOn_Z_V;
 #pragma warning disable 0169
 			static Delegate GetSetSpeakerphoneOn_ZHandler ()
 			{
@@ -355,7 +338,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setVideoMuteOn_SetVideoMuteOn_IZ_V;
 #pragma warning disable 0169
 			static Delegate GetSetVideoMuteOn_IZHandler ()
 			{
@@ -374,7 +356,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_showCallInfosDialog_ShowCallInfosDialog_I_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetShowCallInfosDialog_IHandler ()
 			{
@@ -397,7 +378,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sipStart_SipStart_V;
 #pragma warning disable 0169
 			static Delegate GetSipStartHandler ()
 			{
@@ -413,7 +393,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_sipStop_SipStop_V;
 #pragma warning disable 0169
 			static Delegate GetSipStopHandler ()
 			{
@@ -429,7 +408,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_startForeground_StartForeground_V;
 #pragma warning disable 0169
 			static Delegate GetStartForegroundHandler ()
 			{
@@ -445,7 +423,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_startLoopbackTest_StartLoopbackTest_I;
 #pragma warning disable 0169
 			static Delegate GetStartLoopbackTestHandler ()
 			{
@@ -465,7 +442,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_startRecording_StartRecording_ILjava_lang_String__V;
 #pragma warning disable 0169
 			static Delegate GetStartRecording_ILjava_lang_String_Handler ()
 			{
@@ -485,7 +461,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_stopForeground_StopForeground_V;
 #pragma warning disable 0169
 			static Delegate GetStopForegroundHandler ()
 			{
@@ -501,7 +476,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_stopLoopbackTest_StopLoopbackTest_I;
 #pragma warning disable 0169
 			static Delegate GetStopLoopbackTestHandler ()
 			{
@@ -521,7 +495,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_stopRecording_StopRecording_I_V;
 #pragma warning disable 0169
 			static Delegate GetStopRecording_IHandler ()
 			{
@@ -537,7 +510,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_stopWaveFile_StopWaveFile_I_V;
 #pragma warning disable 0169
 			static Delegate GetStopWaveFile_IHandler ()
 			{
@@ -553,7 +525,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_switchCameraToFront_SwitchCameraToFront_IZ_Z;
 #pragma warning disable 0169
 			static Delegate GetSwitchCameraToFront_IZHandler ()
 			{
@@ -574,7 +545,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_switchToAutoAnswer_SwitchToAutoAnswer_V;
 #pragma warning disable 0169
 			static Delegate GetSwitchToAutoAnswerHandler ()
 			{
@@ -590,7 +560,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_updateCallOptions_UpdateCallOptions_ILandroid_os_Bundle__V;
 #pragma warning disable 0169
 			static Delegate GetUpdateCallOptions_ILandroid_os_Bundle_Handler ()
 			{
@@ -610,7 +579,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_xfer_Xfer_ILjava_lang_String__I;
 #pragma warning disable 0169
 			static Delegate GetXfer_ILjava_lang_String_Handler ()
 			{
@@ -629,7 +597,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_xferReplace_XferReplace_III_I;
 #pragma warning disable 0169
 			static Delegate GetXferReplace_IIIHandler ()
 			{
@@ -650,7 +617,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_zrtpSASRevoke_ZrtpSASRevoke_I_V;
 #pragma warning disable 0169
 			static Delegate GetZrtpSASRevoke_IHandler ()
 			{
@@ -669,7 +635,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_zrtpSASVerified_ZrtpSASVerified_I_V;
 #pragma warning disable 0169
 			static Delegate GetZrtpSASVerified_IHandler ()
 			{
@@ -688,7 +653,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getActiveCallIdInProgress_GetActiveCallIdInProgress_I;
 #pragma warning disable 0169
 			/// <summary>
 			/// The Java getter getActiveCallIdInProgress is exposed in C# as the property
@@ -711,7 +675,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getCurrentMediaState_GetCurrentMediaState_Lorg_meltedex_api_MediaState_;
 #pragma warning disable 0169
 			static Delegate GetGetCurrentMediaStateHandler ()
 			{
@@ -734,7 +697,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_isCreated_IsCreated_Z;
 #pragma warning disable 0169
 			static Delegate GetIsCreatedHandler ()
 			{
@@ -754,7 +716,6 @@ namespace Org.Meltedex.Api {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getTk_GetTk_Z;
 #pragma warning disable 0169
 			static Delegate GetGetTkHandler ()
 			{

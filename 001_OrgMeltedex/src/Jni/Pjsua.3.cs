@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Org.Meltedex.Jni {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua']"
-	[global::Android.Runtime.Register ("org/meltedex/jni/pjsua", DoNotGenerateAcw=true)]
 	public partial class Pjsua : global::Java.Lang.Object, global::Org.Meltedex.Jni.IPjsuaConstants {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua']/method[@name='call_set_vid_strm' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='org.meltedex.jni.pjsua_call_vid_strm_op'] and parameter[3][@type='org.meltedex.jni.pjsua_call_vid_strm_op_param']]"

@@ -4,46 +4,6 @@ using Java.Interop;
 
 namespace Org.Meltedex.Jni {
 	public partial class Pjsua_acc_config : global::Java.Lang.Object {
-		public unsafe virtual global::Org.Meltedex.Jni.Pjsua_turn_config Turn_cfg {
-			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='getTurn_cfg' and count(parameter)=0]"
-			[Register ("getTurn_cfg", "()Lorg/meltedex/jni/pjsua_turn_config;", "GetGetTurn_cfgHandler")]
-			get {
-				// The id is the Java method name followed by its JNI signature. Both must match
-				// the Java class exactly, because the method is looked up by this string and a
-				// mismatch only shows up at the first call, as a missing-method error.
-				const string __id = "getTurn_cfg.()Lorg/meltedex/jni/pjsua_turn_config;";
-			try {
-				// Dispatch is virtual on the Java side, so an override in a Java subclass of
-				// pjsua_acc_config is the one that runs.
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				// TransferLocalRef hands the returned local reference to the wrapper, which then
-				// releases it. With DoNotTransfer, every read would leave a local reference behind
-				// until the JNI frame ends. A null Java result gives null here.
-				return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.Pjsua_turn_config> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-			}
-		}
-			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='setTurn_cfg' and count(parameter)=1 and parameter[1][@type='org.meltedex.jni.pjsua_turn_config']]"
-			[Register ("setTurn_cfg", "(Lorg/meltedex/jni/pjsua_turn_config;)V", "GetSetTurn_cfg_Lorg_meltedex_jni_pjsua_turn_config_Handler")]
-			set {
-				const string __id = "setTurn_cfg.(Lorg/meltedex/jni/pjsua_turn_config;)V";
-			try {
-				// One argument slot is allocated on the stack, so nothing goes on the heap. The
-				// slot lives only for this call, so the pointer must not be kept beyond it.
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null value is sent as a null Java reference rather than throwing, so the Java
-				// field can be cleared from here.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			} finally {
-				// This keeps the managed wrapper reachable until the Java call has returned.
-				// Without it, the wrapper could be finalized right after Handle was read, dropping
-				// its Java reference while the call is still using it.
-				global::System.GC.KeepAlive (value);
-			}
-		}
-	}
-
 		/// <summary>
 		/// The Register attribute names this connector, and the runtime looks it up by that name
 		/// when binding a managed subclass to Java. Renaming it breaks that binding.

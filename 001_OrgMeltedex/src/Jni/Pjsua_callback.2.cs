@@ -11,7 +11,6 @@ namespace Org.Meltedex.Jni
 		/// through the native method built from it. A delegate held only by a local could be
 		/// collected while still in use.
 		/// </summary>
-		static Delegate cb_setOn_call_media_event_SetOn_call_media_event_Lorg_meltedex_jni_SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_event__void__V;
 #pragma warning disable 0169
 		/// <summary>
 		/// The Register attribute on the setter names this method as its connector, so renaming it
@@ -96,7 +95,6 @@ namespace Org.Meltedex.Jni
 		/// Cache for the getter's marshalling delegate, under the same lifetime rule as the setter
 		/// cache above.
 		/// </summary>
-		static Delegate cb_getOn_call_media_state_GetOn_call_media_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Named by the getter's Register attribute as its connector. _JniMarshal_PP_L matches
@@ -122,7 +120,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_media_state_SetOn_call_media_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_media_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_Handler ()
 		{
@@ -180,7 +177,6 @@ namespace Org.Meltedex.Jni
 		/// Getter delegate cache. Its name encodes the handler's native signature, but only the
 		/// static field itself matters at run time.
 		/// </summary>
-		static Delegate cb_getOn_call_media_transport_state_GetOn_call_media_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsua_med_tp_state_info__int_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_call_media_transport_stateHandler ()
 		{
@@ -199,7 +195,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_media_transport_state_SetOn_call_media_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsua_med_tp_state_info__int__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_media_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsua_med_tp_state_info__int_Handler ()
 		{
@@ -253,7 +248,6 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
-		static Delegate cb_getOn_call_redirected_GetOn_call_redirected_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsip_uri_p_q_const__pjsip_event__pjsip_redirect_op_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_call_redirectedHandler ()
 		{
@@ -273,7 +267,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_redirected_SetOn_call_redirected_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsip_uri_p_q_const__pjsip_event__pjsip_redirect_op__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_redirected_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsip_uri_p_q_const__pjsip_event__pjsip_redirect_op_Handler ()
 		{
@@ -325,7 +318,6 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
-		static Delegate cb_getOn_call_replace_request_GetOn_call_replace_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_call_replace_requestHandler ()
 		{
@@ -345,7 +337,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_replace_request_SetOn_call_replace_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_replace_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void_Handler ()
 		{
@@ -396,7 +387,6 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
-		static Delegate cb_getOn_call_replace_request2_GetOn_call_replace_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_call_replace_request2Handler ()
 		{
@@ -416,7 +406,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_replace_request2_SetOn_call_replace_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_replace_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void_Handler ()
 		{
@@ -468,7 +457,6 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
-		static Delegate cb_getOn_call_replaced_GetOn_call_replaced_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_call_replacedHandler ()
 		{
@@ -487,7 +475,6 @@ namespace Org.Meltedex.Jni
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setOn_call_replaced_SetOn_call_replaced_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void__V;
 #pragma warning disable 0169
 		static Delegate GetSetOn_call_replaced_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_Handler ()
 		{

@@ -56,7 +56,6 @@ namespace Org.Meltedex.Jni {
 		/// The delegate is cached in a static field so the same one is reused. It is also kept
 		/// reachable for as long as native code may call through it.
 		/// </summary>
-		static Delegate? cb_getOn_log_GetOn_log_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__char_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute of the On_log getter. The delegate is created
@@ -88,7 +87,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_log);
 		}
 
-		static Delegate? cb_setOn_log_SetOn_log_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__char_int__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_log_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__char_int__void_Handler ()
@@ -143,7 +141,6 @@ namespace Org.Meltedex.Jni {
 		/// Cache for the getOn_mwi_info connector. It is filled on first use in the same way as the
 		/// On_log handlers.
 		/// </summary>
-		static Delegate? cb_getOn_mwi_info_GetOn_mwi_info_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_mwi_info__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_mwi_infoHandler ()
 		{
@@ -158,7 +155,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_mwi_info);
 		}
 
-		static Delegate? cb_setOn_mwi_info_SetOn_mwi_info_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_mwi_info__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_mwi_info_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_mwi_info__void_Handler ()
@@ -205,7 +201,6 @@ namespace Org.Meltedex.Jni {
 		/// <summary>
 		/// Cache for the getOn_mwi_state connector. It is filled on first use.
 		/// </summary>
-		static Delegate? cb_getOn_mwi_state_GetOn_mwi_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_evsub__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_mwi_stateHandler ()
 		{
@@ -220,7 +215,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_mwi_state);
 		}
 
-		static Delegate? cb_setOn_mwi_state_SetOn_mwi_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_evsub__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_mwi_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_evsub__void_Handler ()
@@ -267,7 +261,6 @@ namespace Org.Meltedex.Jni {
 		/// <summary>
 		/// Cache for the getOn_nat_detect connector. It is filled on first use.
 		/// </summary>
-		static Delegate? cb_getOn_nat_detect_GetOn_nat_detect_Lorg_meltedex_jni_SWIGTYPE_p_f_p_q_const__pj_stun_nat_detect_result__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_nat_detectHandler ()
 		{
@@ -282,7 +275,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_nat_detect);
 		}
 
-		static Delegate? cb_setOn_nat_detect_SetOn_nat_detect_Lorg_meltedex_jni_SWIGTYPE_p_f_p_q_const__pj_stun_nat_detect_result__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_nat_detect_Lorg_meltedex_jni_SWIGTYPE_p_f_p_q_const__pj_stun_nat_detect_result__void_Handler ()
@@ -330,7 +322,6 @@ namespace Org.Meltedex.Jni {
 		/// Cache for the getOn_pager connector. The long field name has to stay in step with the
 		/// Java signature only by convention; the Register strings are what the binding uses.
 		/// </summary>
-		static Delegate? cb_getOn_pager_GetOn_pager_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_pagerHandler ()
 		{
@@ -345,7 +336,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_pager);
 		}
 
-		static Delegate? cb_setOn_pager_SetOn_pager_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_pager_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t__void_Handler ()
@@ -392,7 +382,6 @@ namespace Org.Meltedex.Jni {
 		/// Cache for the getOn_pager2 connector. This slot's signature adds an rx data pointer and
 		/// an int to those of On_pager.
 		/// </summary>
-		static Delegate? cb_getOn_pager2_GetOn_pager2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_pjsip_rx_data_int__void_;
 #pragma warning disable 0169
 		static Delegate GetGetOn_pager2Handler ()
 		{
@@ -407,7 +396,6 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_pager2);
 		}
 
-		static Delegate? cb_setOn_pager2_SetOn_pager2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_pjsip_rx_data_int__void__V;
 #pragma warning restore 0169
 
 		static Delegate GetSetOn_pager2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_pjsip_rx_data_int__void_Handler ()

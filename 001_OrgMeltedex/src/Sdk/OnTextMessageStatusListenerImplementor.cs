@@ -3,26 +3,6 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Sdk
 {
-    /// <summary>
-    /// Carries the SipMessage from one status callback. P0 is the same object that was passed in,
-    /// not a copy.
-    /// </summary>
-    public class TextMessageStatusEventArgs : EventArgs
-    {
-        private global::Org.Meltedex.Api.SipMessage p0;
-        public TextMessageStatusEventArgs(global::Org.Meltedex.Api.SipMessage p0)
-        {
-            this.p0 = p0;
-        }
-        public global::Org.Meltedex.Api.SipMessage P0
-        {
-            get
-            {
-                return p0;
-            }
-        }
-    }
-
     [global::Android.Runtime.Register("mono/org/meltedex/sdk/OnTextMessageStatusListenerImplementor")]
     internal sealed class IOnTextMessageStatusListenerImplementor : Java.Lang.Object, IOnTextMessageStatusListener
     {

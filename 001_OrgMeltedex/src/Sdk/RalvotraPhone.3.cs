@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Org.Meltedex.Sdk {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.meltedex.sdk']/class[@name='RalvotraPhone']"
-	[global::Android.Runtime.Register ("org/meltedex/sdk/RalvotraPhone", DoNotGenerateAcw=true)]
 	public partial class RalvotraPhone : global::Java.Lang.Object {
 
 		/// <summary>
@@ -44,7 +43,6 @@ namespace Org.Meltedex.Sdk {
 		/// Cached delegate for the Java-to-managed callback; it stays in a static field so the
 		/// marshalling stub is created once and is not collected while Java can still call it.
 		/// </summary>
-		static Delegate? cb_restartSip_RestartSip_V;
 #pragma warning disable 0169
 		/// <summary>
 		/// Resolved by name through the Register attribute below when a managed subclass overrides
@@ -85,7 +83,6 @@ namespace Org.Meltedex.Sdk {
 		/// Shared pattern for all callbacks: one static delegate per Java method, created lazily by
 		/// the matching Get...Handler method.
 		/// </summary>
-		static Delegate? cb_rotateCapturer_RotateCapturer_ILorg_meltedex_sdk_RalvotraPhone_Rotation__V;
 #pragma warning disable 0169
 		static Delegate GetRotateCapturer_ILorg_meltedex_sdk_RalvotraPhone_Rotation_Handler ()
 		{
@@ -129,7 +126,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_rotateLocalVideo_RotateLocalVideo_ILorg_meltedex_sdk_RalvotraPhone_Rotation__V;
 #pragma warning disable 0169
 		static Delegate GetRotateLocalVideo_ILorg_meltedex_sdk_RalvotraPhone_Rotation_Handler ()
 		{
@@ -161,7 +157,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_rotateRemoteVideo_RotateRemoteVideo_ILorg_meltedex_sdk_RalvotraPhone_Rotation__V;
 #pragma warning disable 0169
 		static Delegate GetRotateRemoteVideo_ILorg_meltedex_sdk_RalvotraPhone_Rotation_Handler ()
 		{
@@ -193,7 +188,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_sendRequestNotify_SendRequestNotify_JLjava_lang_String_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetSendRequestNotify_JLjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -239,7 +233,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_sendTextMessage_SendTextMessage_JLjava_lang_String_Ljava_lang_String__V;
 #pragma warning disable 0169
 		static Delegate GetSendTextMessage_JLjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -284,7 +277,6 @@ namespace Org.Meltedex.Sdk {
 		/// The "IC" suffix keeps this cache apart from the int overload's "II" one; the two
 		/// sendTone overloads differ only in their second JNI type.
 		/// </summary>
-		static Delegate? cb_sendTone_SendTone_IC_V;
 #pragma warning disable 0169
 		static Delegate GetSendTone_ICHandler ()
 		{
@@ -322,7 +314,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_sendTone_SendTone_II_V;
 #pragma warning disable 0169
 		static Delegate GetSendTone_IIHandler ()
 		{
@@ -353,7 +344,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_sendUnregister_SendUnregister_J_V;
 #pragma warning disable 0169
 		static Delegate GetSendUnregister_JHandler ()
 		{
@@ -385,7 +375,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setBluetoothOn_SetBluetoothOn_Z_V;
 #pragma warning disable 0169
 		static Delegate GetSetBluetoothOn_ZHandler ()
 		{
@@ -419,7 +408,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallConnectedListener_SetCallConnectedListener_Lorg_meltedex_sdk_OnCallConnectedListener__V;
 #pragma warning disable 0169
 		static Delegate GetSetCallConnectedListener_Lorg_meltedex_sdk_OnCallConnectedListener_Handler ()
 		{
@@ -457,7 +445,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallDisconnectedListener_SetCallDisconnectedListener_Lorg_meltedex_sdk_OnCallDisconnectedListener__V;
 #pragma warning disable 0169
 		static Delegate GetSetCallDisconnectedListener_Lorg_meltedex_sdk_OnCallDisconnectedListener_Handler ()
 		{
@@ -490,7 +477,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallErrorListener_SetCallErrorListener_Lorg_meltedex_sdk_OnCallErrorListener__V;
 #pragma warning disable 0169
 		static Delegate GetSetCallErrorListener_Lorg_meltedex_sdk_OnCallErrorListener_Handler ()
 		{
@@ -522,7 +508,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallLogAddedListener_SetCallLogAddedListener_Lorg_meltedex_sdk_OnCallLogAddedListener__V;
 #pragma warning disable 0169
 		static Delegate GetSetCallLogAddedListener_Lorg_meltedex_sdk_OnCallLogAddedListener_Handler ()
 		{
@@ -555,7 +540,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallSasValidity_SetCallSasValidity_IZ_V;
 #pragma warning disable 0169
 		static Delegate GetSetCallSasValidity_IZHandler ()
 		{
@@ -589,7 +573,6 @@ namespace Org.Meltedex.Sdk {
 			}
 		}
 
-		static Delegate? cb_setCallTransferListener_SetCallTransferListener_Lorg_meltedex_sdk_OnCallTransferListener__V;
 #pragma warning disable 0169
 		static Delegate GetSetCallTransferListener_Lorg_meltedex_sdk_OnCallTransferListener_Handler ()
 		{
@@ -626,7 +609,6 @@ namespace Org.Meltedex.Sdk {
 		/// The name ends in "_Z" because setCurrentCall returns a Java boolean, unlike the void
 		/// methods above.
 		/// </summary>
-		static Delegate? cb_setCurrentCall_SetCurrentCall_I_Z;
 #pragma warning disable 0169
 		static Delegate GetSetCurrentCall_IHandler ()
 		{

@@ -5,13 +5,11 @@ using Java.Interop;
 
 namespace Org.Meltedex.Sdk;
 
-[global::Android.Runtime.Register ("org/meltedex/sdk/RalvotraPhone", DoNotGenerateAcw=true)]
 public partial class RalvotraPhone : global::Java.Lang.Object {
 	/// <summary>
 	/// Marshalling delegate for setRecordProcessing, built lazily on first lookup. The static field
 	/// keeps it reachable for as long as native code may call it.
 	/// </summary>
-	static Delegate? cb_setRecordProcessing_SetRecordProcessing_J_V;
 #pragma warning disable 0169
 	static Delegate GetSetRecordProcessing_JHandler ()
 	{
@@ -51,7 +49,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setRegistrationStateListener_SetRegistrationStateListener_Lorg_meltedex_sdk_OnRegistrationListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetRegistrationStateListener_Lorg_meltedex_sdk_OnRegistrationListener_Handler ()
 	{
@@ -92,7 +89,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setRemoteAlertingListener_SetRemoteAlertingListener_Lorg_meltedex_sdk_OnRemoteAlertingListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetRemoteAlertingListener_Lorg_meltedex_sdk_OnRemoteAlertingListener_Handler ()
 	{
@@ -123,7 +119,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setSendingRtpAudio_SetSendingRtpAudio_IZ_V;
 #pragma warning disable 0169
 	static Delegate GetSetSendingRtpAudio_IZHandler ()
 	{
@@ -159,7 +154,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setSendingRtpVideo_SetSendingRtpVideo_IZ_V;
 #pragma warning disable 0169
 	static Delegate GetSetSendingRtpVideo_IZHandler ()
 	{
@@ -190,7 +184,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setSendingVideo_SetSendingVideo_IZ_V;
 #pragma warning disable 0169
 	static Delegate GetSetSendingVideo_IZHandler ()
 	{
@@ -222,7 +215,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setSipMessageEventListener_SetSipMessageEventListener_Lorg_meltedex_sdk_OnSipMessageEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetSipMessageEventListener_Lorg_meltedex_sdk_OnSipMessageEventListener_Handler ()
 	{
@@ -253,7 +245,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setSpeakerphoneOn_SetSpeakerphoneOn_Z_V;
 #pragma warning disable 0169
 	static Delegate GetSetSpeakerphoneOn_ZHandler ()
 	{
@@ -284,7 +275,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setTextMessageStatusListener_SetTextMessageStatusListener_Lorg_meltedex_sdk_OnTextMessageStatusListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetTextMessageStatusListener_Lorg_meltedex_sdk_OnTextMessageStatusListener_Handler ()
 	{
@@ -315,7 +305,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setToneReceivedListener_SetToneReceivedListener_Lorg_meltedex_sdk_OnToneReceivedListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetToneReceivedListener_Lorg_meltedex_sdk_OnToneReceivedListener_Handler ()
 	{
@@ -346,7 +335,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setVideoEventListener_SetVideoEventListener_Lorg_meltedex_sdk_OnVideoEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetVideoEventListener_Lorg_meltedex_sdk_OnVideoEventListener_Handler ()
 	{
@@ -381,7 +369,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 	/// One of two setVideoWindows bindings. They share the Java name and differ only by view type
 	/// in the JNI signature, so each needs its own delegate field and handler name.
 	/// </summary>
-	static Delegate? cb_setVideoWindows_SetVideoWindows_ILandroid_view_SurfaceView_Landroid_view_SurfaceView__V;
 #pragma warning disable 0169
 	static Delegate GetSetVideoWindows_ILandroid_view_SurfaceView_Landroid_view_SurfaceView_Handler ()
 	{
@@ -426,7 +413,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 	/// The TextureView overload. The key, signature and marshaller cast must all name TextureView,
 	/// or Java would be bound to the SurfaceView method.
 	/// </summary>
-	static Delegate? cb_setVideoWindows_SetVideoWindows_ILandroid_view_TextureView_Landroid_view_TextureView__V;
 #pragma warning disable 0169
 	static Delegate GetSetVideoWindows_ILandroid_view_TextureView_Landroid_view_TextureView_Handler ()
 	{
@@ -465,7 +451,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_setZrtpEventListener_SetZrtpEventListener_Lorg_meltedex_sdk_OnZRTPEventListener__V;
 #pragma warning disable 0169
 	static Delegate GetSetZrtpEventListener_Lorg_meltedex_sdk_OnZRTPEventListener_Handler ()
 	{
@@ -502,7 +487,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 	/// Display-name lookup binding. Delegate is cached once in this static field, like the others,
 	/// so native code keeps calling the same instance.
 	/// </summary>
-	static Delegate? cb_sipUriDisplayName_SipUriDisplayName_Ljava_lang_String__Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetSipUriDisplayName_Ljava_lang_String_Handler ()
 	{
@@ -551,7 +535,6 @@ public partial class RalvotraPhone : global::Java.Lang.Object {
 		}
 	}
 
-	static Delegate? cb_sipUriDomain_SipUriDomain_Ljava_lang_String__Ljava_lang_String_;
 #pragma warning disable 0169
 	static Delegate GetSipUriDomain_Ljava_lang_String_Handler ()
 	{

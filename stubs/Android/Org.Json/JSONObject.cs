@@ -1,0 +1,10 @@
+// Stand-in for org.json.JSONObject (Mono.Android): a peer shell.
+using Android.Runtime;
+
+namespace Org.Json;
+
+[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+public class JSONObject : Java.Lang.Object
+{
+	protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+}
