@@ -27,6 +27,13 @@ public partial class App : Application
         }
     }
 
+    /// <summary>
+    /// For code that Prism does not build (TutorialPage): App.MainPrismProvider.Container.
+    /// </summary>
+    public static App MainPrismProvider => (App)Current;
+
+    public Prism.Ioc.IContainerProvider Container => Prism.Ioc.ContainerLocator.Container;
+
     public App()
 	{
 		InitializeComponent();

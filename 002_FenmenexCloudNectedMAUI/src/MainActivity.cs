@@ -55,7 +55,7 @@ namespace Fenmenex.CloudNected.MAUI
             }
 
             // Not awaited: the permission prompt runs in the background while startup continues.
-            Permissions.RequestAsync<Permissions.PostNotifications>();
+            Permissions.RequestAsync<AndroidPermissions.PostNotifications>();
 
             NativeMedia.Platform.Init(this, savedInstanceState);
         }

@@ -15,7 +15,7 @@ namespace Fenmenex.CloudNected.MAUI
     [MetaData("RalvotraVoipForegroundActivity", Value = "it.fenmenex.cloudnected.client.MainActivity")]
     [MetaData("RalvotraVoipCallActivity", Value = "it.fenmenex.cloudnected.client.MainActivity")]
 
-    public class MainApplication : MauiApplication, Application.IActivityLifecycleCallbacks, IRalvotraApplicationInterface
+    public class MainApplication : MauiApplication, Android.App.Application.IActivityLifecycleCallbacks, IRalvotraApplicationInterface
     {
         private int activityReferences = 0;
         private bool isActivityChangingConfigurations = false;

@@ -24,6 +24,7 @@ using Fenmenex.CloudNected.MAUI.Model.Widgets;
 using Fenmenex.CloudNected.MAUI.Resources;
 using Fenmenex.CloudNected.MAUI.Services;
 using Fenmenex.CloudNected.MAUI.ViewModels;
+using NavigationType = Fenmenex.CloudNected.MAUI.ViewModels.NavigationType;
 using Fenmenex.CloudNected.MAUI.ViewModels.TabbedChildViewModels;
 using Fenmenex.CloudNected.MAUI.Views;
 using Fenmenex.CloudNected.MAUI.Views.TabbedChildPages;

@@ -1,4 +1,5 @@
 using Microsoft.Maui.Layouts;
+using Prism.Ioc;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using Fenmenex.CloudNected.MAUI.Controls.Utils;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Input;
 using Fenmenex.CloudNected.MAUI.Model;
+using Module = Fenmenex.CloudNected.MAUI.Model.Module;
 using Fenmenex.CloudNected.MAUI.Services;
 using Fenmenex.CloudNected.MAUI.ViewModels.Items;
 using Fenmenex.CloudNected.MAUI.ViewModels;

@@ -4,7 +4,7 @@ namespace Fenmenex.CloudNected.MAUI.ServerComm
 {
     public static class AWSServerStrings
     {
-        private const string BASE_URL = "https://api.service.example/v2";
+        private static string BASE_URL => Environment.GetEnvironmentVariable("CLOUDNECTED_API_URL") ?? "https://api.service.example/v2";
         public static string Login => BASE_URL + "/login";
         public static string Logout => BASE_URL + "/logout";
         public static string Refresh => BASE_URL + "/refresh";

@@ -1,9 +1,3 @@
-using Android.App;
-using Android.Content;
-using Android.OS;
-using Java.Lang;
-using static Android.Provider.Settings;
-
 namespace Fenmenex.CloudNected.MAUI.Services
 {
     /// <summary>

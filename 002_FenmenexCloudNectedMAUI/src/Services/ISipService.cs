@@ -4,11 +4,6 @@ using Fenmenex.CloudNected.MAUI.Model;
 
 namespace Fenmenex.CloudNected.MAUI.Services;
 
-/// <summary>
-/// Raised with no arguments when a call ends.
-/// </summary>
-public delegate void CallDisconnectedAction();
-
 
 
 /// <summary>

@@ -35,6 +35,11 @@ public static class HelperMethods
         }
     }
 
+    /// <summary>
+    /// Counts down from start to 0, e.g. 3 gives 3, 2, 1, 0.
+    /// </summary>
+    public static IEnumerable<int> GenerateIntSequence(int start) => GenerateIntSequence(start, 0);
+
     public static T Clamp<T>(T val, T min, T max) where T : IComparable<T>
     {
         if (val.CompareTo(min) < 0)

@@ -66,7 +66,7 @@ public class ChooseDaysPageViewModel : PublisherViewModel
             {
                 // A publish without a payload is sent first, then the updated schedule is sent
                 // keyed by its Id.
-                _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module));
+                _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), null);
                 _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), new Dictionary<string, object> { { _schedule.Id, _schedule } });
             });
             NavigationService.GoBackAsync();

@@ -8,7 +8,7 @@ using Fenmenex.CloudNected.MAUI.Model;
 using Fenmenex.CloudNected.MAUI.Model.Guides;
 using Fenmenex.CloudNected.MAUI.Model.Installations;
 using Fenmenex.CloudNected.MAUI.Services;
-using Fenmenex.CloudNected.MAUI.Views.Pages;
+using Fenmenex.CloudNected.MAUI.Views;
 
 namespace Fenmenex.CloudNected.MAUI.ViewModels
 {

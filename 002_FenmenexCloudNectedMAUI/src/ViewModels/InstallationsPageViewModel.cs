@@ -11,7 +11,7 @@ using Fenmenex.CloudNected.MAUI.Model.Installations;
 using Fenmenex.CloudNected.MAUI.Resources;
 using Fenmenex.CloudNected.MAUI.Services;
 using Fenmenex.CloudNected.MAUI.ViewModels.Items;
-using Fenmenex.CloudNected.MAUI.Views.Pages;
+using Fenmenex.CloudNected.MAUI.Views;
 
 namespace Fenmenex.CloudNected.MAUI.ViewModels
 {

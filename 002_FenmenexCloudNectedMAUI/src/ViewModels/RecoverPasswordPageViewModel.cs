@@ -19,8 +19,13 @@ public class RecoverPasswordPageViewModel : ViewModelBase
     public string Email
     {
         get { return _email; }
-        set { SetProperty(ref _email, value); }
+        set { SetProperty(ref _email, value, () => RaisePropertyChanged(nameof(EnableAction))); }
     }
+
+    /// <summary>
+    /// The send button is enabled once an email has been typed.
+    /// </summary>
+    public bool EnableAction => !string.IsNullOrWhiteSpace(Email);
 
     private bool _isEmailError;
     public bool IsEmailError

@@ -1,6 +1,7 @@
 using Prism.Commands;
 using Prism.Common;
 using Prism.Navigation;
+using NavigationMode = Prism.Navigation.NavigationMode;
 using Prism.Services;
 using Fenmenex.CloudNected.MAUI.Services;
 

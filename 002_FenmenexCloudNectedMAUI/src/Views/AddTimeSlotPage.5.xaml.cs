@@ -4,7 +4,6 @@ using Fenmenex.CloudNected.MAUI.Controls;
 
 namespace Fenmenex.CloudNected.MAUI.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddTimeSlotPage : CustomContentPage
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Fenmenex.CloudNected.MAUI.Controls;
-using Orientation = Fenmenex.CloudNected.MAUI.Enums.Orientation;
 
 namespace Fenmenex.CloudNected.MAUI.Views;
 

@@ -7,25 +7,9 @@ using Fenmenex.CloudNected.MAUI.ViewModels;
 
 namespace Fenmenex.CloudNected.MAUI.Views
 {
-    [XamlFilePath("Views/SettingsPage.xaml")]
     public partial class SettingsPage : CustomContentPage
     {
         private SettingsPageViewModel _viewModel;
-
-        [GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private Grid root;
-
-        [GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private Grid sliderGrid;
-
-        [GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private BoxView sliderBack;
-
-        [GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private MicLevelBoxView sliderFront;
-
-        [GeneratedCode("Microsoft.Maui.Controls.SourceGen", "1.0.0.0")]
-        private Slider MicGainCell;
 
         public SettingsPage()
         {

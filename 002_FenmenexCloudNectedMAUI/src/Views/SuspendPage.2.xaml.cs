@@ -6,14 +6,8 @@ using Fenmenex.CloudNected.MAUI.Controls;
 
 namespace Fenmenex.CloudNected.MAUI.Views;
 
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class SuspendPage : CustomContentPage
 {
-	public SuspendPage()
-	{
-		InitializeComponent();
-	}
-
 	private DataTemplate CreateNumberTemplate()
 	{
 		// The factory runs once per item, so each item gets its own label and bindings.

@@ -15,5 +15,16 @@ namespace Fenmenex.CloudNected.MAUI.Views
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The view model removes PausePage through this page's navigation stack.
+        /// </summary>
+        protected override void OnBindingContextChanged()
+        {
+            base.OnBindingContextChanged();
+
+            if (BindingContext is SuspendPageViewModel viewModel)
+                viewModel.View = this;
+        }
     }
 }

@@ -16,11 +16,6 @@ public partial class TutorialPage : CustomContentPage
     private CarouselView carousel;
     private IndicatorView indicatorView;
 
-    public TutorialPage()
-    {
-        InitializeComponent();
-    }
-
     /// <summary>
     /// Template keys must be in Resources before the selector reads them.
     /// </summary>
@@ -151,7 +146,7 @@ public partial class TutorialPage : CustomContentPage
         carousel.VerticalOptions = LayoutOptions.FillAndExpand;
         carousel.IndicatorView = indicatorView;
         carousel.SetValue(ItemsView.ItemTemplateProperty, FindStaticResource("tutorialSelector"));
-        carousel.ItemsSource = new[] { "t01", "t02", "t03", "t04" };
+        carousel.ItemsSource = new[] { "t00", "t01", "t02", "t03", "t04" };
         body.Children.Add(carousel);
 
         indicatorView.SetValue(IndicatorView.IndicatorColorProperty, FindStaticResource("LineColor"));

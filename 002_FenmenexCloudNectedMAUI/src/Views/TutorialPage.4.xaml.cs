@@ -7,7 +7,6 @@ using Fenmenex.CloudNected.MAUI.Resources;
 namespace Fenmenex.CloudNected.MAUI.Views;
 
 [XamlFilePath("Views/TutorialPage.xaml")]
-[XamlCompilation(XamlCompilationOptions.Compile)]
 public partial class TutorialPage : CustomContentPage
 {
     private View CreateGuide02View()
@@ -78,7 +77,7 @@ public partial class TutorialPage : CustomContentPage
             VerticalOptions = LayoutOptions.FillAndExpand,
             Aspect = Aspect.AspectFit,
             Margin = imageMargin,
-            Source = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString(image)
+            Source = (ImageSource)new FFImageLoading.Maui.ImageSourceConverter().ConvertFromInvariantString(image)
         };
         Grid.SetRow(cachedImage, row);
         grid.Children.Add(cachedImage);

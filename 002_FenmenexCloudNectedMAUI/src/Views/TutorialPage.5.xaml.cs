@@ -3,7 +3,6 @@ using Prism.Ioc;
 using Fenmenex.CloudNected.MAUI.Controls;
 using Fenmenex.CloudNected.MAUI.Resources;
 using Fenmenex.CloudNected.MAUI.ViewModels;
-using Fenmenex.CloudNected.MAUI.Services.Authentication;
 
 namespace Fenmenex.CloudNected.MAUI.Views;
 
@@ -103,18 +102,5 @@ public partial class TutorialPage : CustomContentPage
             Margin = new Thickness(20, 10, 20, 0),
             Source = source
         };
-    }
-
-    /// <summary>
-    /// Page resources win over application resources with the same key. Returns null when neither
-    /// dictionary has the key.
-    /// </summary>
-    private object FindResource(string key)
-    {
-        if (this.Resources != null && this.Resources.TryGetValue(key, out var value))
-            return value;
-        if (Application.Current?.Resources != null && Application.Current.Resources.TryGetValue(key, out value))
-            return value;
-        return null;
     }
 }

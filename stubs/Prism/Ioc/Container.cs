@@ -33,6 +33,12 @@ namespace Prism.Ioc
         internal static void SetContainerExtension(IContainerExtension container) => _current = container;
     }
 
+    /// <summary>The older static access to the app's container, as CountdownView uses it.</summary>
+    public static class ContainerProvider
+    {
+        public static IContainerProvider Current => ContainerLocator.Current;
+    }
+
     public static class IContainerProviderExtensions
     {
         public static T Resolve<T>(this IContainerProvider provider) => (T)provider.Resolve(typeof(T));

@@ -12,9 +12,9 @@ namespace Fenmenex.CloudNected.MAUI.AndroidAuto.Utilities
     /// </summary>
     public class OnClickListenerImpl : Java.Lang.Object, IOnClickListener
     {
-        private readonly Action _action;
+        private readonly System.Action _action;
 
-        public OnClickListenerImpl(Action action)
+        public OnClickListenerImpl(System.Action action)
         {
             _action = action;
         }

@@ -212,4 +212,55 @@ public partial class CountdownView : ContentView
     {
         return Application.Current.Resources.TryGetValue(key, out var value) ? value : null;
     }
+
+    private ThermostatViewsContainer _container;
+
+    protected override void OnParentSet()
+    {
+        base.OnParentSet();
+
+        if (Parent is ThermostatViewsContainer container)
+        {
+            _container = container;
+        }
+    }
+
+    /// <summary>
+    /// Cancel: back to the mode choice without changing anything.
+    /// </summary>
+    private void TemperatureMode(object sender, EventArgs e)
+    {
+        _container?.ChangeChild(typeof(ModeView));
+    }
+
+    /// <summary>
+    /// Accept: the button's TouchEffect command sends the countdown; the container goes back to the main view.
+    /// </summary>
+    private void MainView(object sender, EventArgs e)
+    {
+        _container?.ChangeChild(typeof(MainView));
+    }
+
+    private View LoadHoursTemplate() => CreateNumberLabel();
+
+    private View LoadMinutesTemplate() => CreateNumberLabel();
+
+    /// <summary>
+    /// One carousel item: the bound hour or minute number, two digits, sized to half the view's height.
+    /// </summary>
+    private View CreateNumberLabel()
+    {
+        var label = new NumericLabel
+        {
+            FontFamily = "PoppinsSemiBold",
+            CharacterSpacing = 1,
+            HorizontalTextAlignment = TextAlignment.Center,
+            VerticalTextAlignment = TextAlignment.Center
+        };
+        label.SetBinding(NumericLabel.NumberProperty, new Binding(".", converter: (IValueConverter)GetResource("itsCnv")));
+        label.SetValue(Label.TextColorProperty, GetResource("AcceptButtonColor"));
+        label.SetBinding(NumericLabel.ContainerHeightProperty,
+            new Binding("Height", converter: (IValueConverter)GetResource("cnvPercentage"), converterParameter: "0.5", source: root));
+        return label;
+    }
 }

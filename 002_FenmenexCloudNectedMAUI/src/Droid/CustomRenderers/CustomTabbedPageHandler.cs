@@ -16,7 +16,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
 {
     public class CustomTabbedPageHandler : Microsoft.Maui.Handlers.TabbedViewHandler
     {
-        protected override void ConnectHandler(global::Android.Views.View platformView)
+        protected override void ConnectHandler(object platformView)
         {
             // dp to px: 52 at density 2.0 gives 104.
             int GetSize(int px) => (int)(px * Microsoft.Maui.Devices.DeviceDisplay.MainDisplayInfo.Density);
@@ -55,7 +55,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
             }
         }
 
-        protected override void DisconnectHandler(global::Android.Views.View platformView)
+        protected override void DisconnectHandler(object platformView)
         {
             base.DisconnectHandler(platformView);
         }

@@ -5,6 +5,7 @@ using Java.Lang;
 using Fenmenex.CloudNected.MAUI.Droid.Widget.Managers;
 using Fenmenex.CloudNected.MAUI.Droid.Widget.Providers;
 using Fenmenex.CloudNected.MAUI.Services;
+using Application = Android.App.Application;
 
 namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 {

@@ -144,7 +144,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 
         public void CloseApp()
         {
-            Platform.CurrentActivity?.MoveTaskToBack(true);
+            Android.Host.Device.CurrentActivity?.MoveTaskToBack(true);
         }
 
         public void EnterCallingState(string id)

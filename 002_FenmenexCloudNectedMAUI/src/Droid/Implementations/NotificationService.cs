@@ -10,6 +10,7 @@ using Fenmenex.CloudNected.MAUI.Services;
 using Exception = System.Exception;
 using Fenmenex.CloudNected.MAUI.Droid.Services;
 using Fenmenex.CloudNected.MAUI.Droid;
+using Application = Android.App.Application;
 
 namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 {

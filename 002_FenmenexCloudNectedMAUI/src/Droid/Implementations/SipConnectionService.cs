@@ -12,7 +12,7 @@ using Fenmenex.CloudNected.MAUI.Droid.Properties;
 
 namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 {
-    public class SipConnectionService : Java.Lang.Object, Services.ISipConnectionService,
+    public class SipConnectionService : Java.Lang.Object, global::Fenmenex.CloudNected.MAUI.Services.ISipConnectionService,
         IOnInitializeListener, IEventListener, IOnRegistrationListener, IOnCallConnectedListener,
         IOnCallDisconnectedListener, IOnIncomingCallListener, IOnCallTransferListener, IOnCallErrorListener
     {

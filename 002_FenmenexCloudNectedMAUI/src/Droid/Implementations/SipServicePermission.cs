@@ -14,7 +14,7 @@ using static Microsoft.Maui.ApplicationModel.Permissions;
 
 namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 {
-    public class SipServicePermission : BasePlatformPermission, Services.ISipServicePermission
+    public class SipServicePermission : AndroidPermissions.BasePlatformPermission, global::Fenmenex.CloudNected.MAUI.Services.ISipServicePermission
     {
         public override (string androidPermission, bool isRuntime)[] RequiredPermissions
         {

@@ -107,6 +107,44 @@ public class ThermostatItemViewModel : FavoritableItemViewModel<ThermostatModule
 
     public DelegateCommand RequireChangingModeCommand { get; private set; }
 
+    private double _changedTargetTemperature;
+    /// <summary>
+    /// Target picked in the UI but not yet sent; each incoming "targetTemperature" resets it.
+    /// </summary>
+    public double ChangedTargetTemperature
+    {
+        get => _changedTargetTemperature;
+        set => SetProperty(ref _changedTargetTemperature, value);
+    }
+
+    private int _chosenCountdownHours;
+    public int ChosenCountdownHours
+    {
+        get => _chosenCountdownHours;
+        set => SetProperty(ref _chosenCountdownHours, value);
+    }
+
+    private int _chosenCountdownMinutes;
+    public int ChosenCountdownMinutes
+    {
+        get => _chosenCountdownMinutes;
+        set => SetProperty(ref _chosenCountdownMinutes, value);
+    }
+
+    public IEnumerable<int> AvailableHours { get; } = HelperMethods.GenerateIntSequence(23).ToList();
+
+    public IEnumerable<int> AvailableMinutes { get; } = HelperMethods.GenerateIntSequence(59).ToList();
+
+    public DelegateCommand RequireChangeCountdownCommand { get; private set; }
+
+    public DelegateCommand IncreaseCountdownHoursCommand { get; private set; }
+
+    public DelegateCommand DecreaseCountdownHoursCommand { get; private set; }
+
+    public DelegateCommand IncreaseCountdownMinutesCommand { get; private set; }
+
+    public DelegateCommand DecreaseCountdownMinutesCommand { get; private set; }
+
     #endregion
 
     #region Constructor
@@ -197,6 +235,25 @@ public class ThermostatItemViewModel : FavoritableItemViewModel<ThermostatModule
         {
             statusService.PublishAsync(myItem.DeviceTopic, statusService.GetModuleString(myItem), new Dictionary<string, object>() { { "mode", ChangedMode } } );
         });
+
+        // With no time chosen the target changes for good, otherwise until the countdown ends.
+        RequireChangeCountdownCommand = new DelegateCommand(() =>
+        {
+            if (ChosenCountdownHours == 0 && ChosenCountdownMinutes == 0)
+            {
+                RequireChangeTargetTemperature(ChangedTargetTemperature);
+            }
+            else
+            {
+                RequireChangeCountdown(ChangedTargetTemperature, ChosenCountdownHours, ChosenCountdownMinutes);
+            }
+        });
+
+        // The steps stay within 0-23 hours and 0-59 minutes, as on SuspendPage.
+        IncreaseCountdownHoursCommand = new DelegateCommand(() => ChosenCountdownHours = Math.Min(ChosenCountdownHours + 1, 23));
+        DecreaseCountdownHoursCommand = new DelegateCommand(() => ChosenCountdownHours = Math.Max(ChosenCountdownHours - 1, 0));
+        IncreaseCountdownMinutesCommand = new DelegateCommand(() => ChosenCountdownMinutes = Math.Min(ChosenCountdownMinutes + 1, 59));
+        DecreaseCountdownMinutesCommand = new DelegateCommand(() => ChosenCountdownMinutes = Math.Max(ChosenCountdownMinutes - 1, 0));
     }
 
     /// <summary>
@@ -418,6 +475,7 @@ public class ThermostatItemViewModel : FavoritableItemViewModel<ThermostatModule
                 {
                     ThermostatStatus.TargetTemperature =
                         targetTemperature != null ? Convert.ToDouble(targetTemperature) : null;
+                    ChangedTargetTemperature = ThermostatStatus.TargetTemperature ?? ChangedTargetTemperature;
                 }
                 #endregion
                 if (data.TryGetValue("warning_msg", out object errorText))

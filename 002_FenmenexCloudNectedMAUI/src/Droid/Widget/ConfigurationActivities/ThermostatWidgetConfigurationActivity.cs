@@ -11,6 +11,7 @@ using Fenmenex.CloudNected.MAUI.Droid.Widget.Utilities;
 using Fenmenex.CloudNected.MAUI.Model;
 using Fenmenex.CloudNected.MAUI.Services;
 using static Android.Widget.AdapterView;
+using ListView = Android.Widget.ListView;
 
 namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
 {
