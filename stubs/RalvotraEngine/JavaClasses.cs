@@ -54,6 +54,11 @@ static class JavaClasses
 		SipProfileState.Methods ["getStatusCode.()I"] = (self, a) => (((bool, int)) self!.State!).Item2;
 		foreach (var cls in new [] { Phone, Cfg, SipProfile, SipProfileState })
 			JavaBridge.Register (cls);
+		// The engine's data provider: nothing to keep on the host.
+		var db = new JavaClass ("org/meltedex/db/DBProvider");
+		db.Constructors ["(Landroid/content/Context;)V"] = (self, a) => { };
+		db.Methods ["onCreate.()Z"] = (self, a) => true;
+		JavaBridge.Register (db);
 		// Touch the enum classes so they are registered.
 		_ = Transport.Count + InitializeState.Count + Codec.Count;
 	}

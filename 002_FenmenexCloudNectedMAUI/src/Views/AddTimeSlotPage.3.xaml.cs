@@ -1,13 +1,10 @@
-using Entities.ProtoBuf;
 using Microsoft.Maui.Controls.Xaml;
 using Mopups.Services;
 using Fenmenex.CloudNected.MAUI.Controls;
-using Fenmenex.CloudNected.MAUI.Models;
 using Fenmenex.CloudNected.MAUI.Services;
 using Fenmenex.CloudNected.MAUI.ViewModels;
 
 namespace Fenmenex.CloudNected.MAUI.Views;
-[XamlFilePath("Views/AddTimeSlotPage.xaml")]
 public partial class AddTimeSlotPage : CustomContentPage
 {
     private sealed partial class SlotContext

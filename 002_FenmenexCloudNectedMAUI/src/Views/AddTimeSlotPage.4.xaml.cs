@@ -1,4 +1,3 @@
-using Fenmenex.CloudNected.MAUI.ViewModels.SubParts;
 using Fenmenex.CloudNected.MAUI.Controls;
 
 namespace Fenmenex.CloudNected.MAUI.Views;

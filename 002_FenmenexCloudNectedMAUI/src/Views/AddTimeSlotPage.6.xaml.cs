@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Fenmenex.CloudNected.MAUI.Controls;
 using Fenmenex.CloudNected.MAUI.Converters;
-using Fenmenex.CloudNected.MAUI.Resources.Localisation;
 using Fenmenex.CloudNected.MAUI.ViewModels;
 
 namespace Fenmenex.CloudNected.MAUI.Views;

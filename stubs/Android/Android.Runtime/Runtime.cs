@@ -36,3 +36,10 @@ public static class JNINativeWrapper
 {
 	public static Delegate CreateDelegate (Delegate dlg) => dlg;
 }
+
+public static class Extensions
+{
+	/// <summary>Casts a peer to another peer type (the host has one C# object per Java object).</summary>
+	public static TResult? JavaCast<TResult> (this IJavaObject? instance) where TResult : class, IJavaObject
+		=> instance == null ? null : instance as TResult ?? throw new InvalidCastException ($"{instance.GetType ()} is not {typeof (TResult)}");
+}

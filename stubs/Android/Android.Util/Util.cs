@@ -1,7 +1,9 @@
-// Stand-in for Android.Util (Mono.Android): peer shells the binding names.
-using Android.Runtime;
+// Stand-in for Android.Util (Mono.Android): the names the binding and the app use.
 using Java.Interop;
+using Android.Runtime;
 
 namespace Android.Util;
 
 public interface IAttributeSet : IJavaObject, IJavaPeerable { }
+
+public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2 }

@@ -22,6 +22,8 @@ public class Object : IJavaObject, IJavaPeerable
 	}
 
 	public IntPtr Handle => handle;
+	/// <summary>The object's Java class (for a C# type: its Java name as the device knows it).</summary>
+	public Class Class => Class.FromType (GetType ());
 	public JniObjectReference PeerReference => new (handle);
 	public virtual JniPeerMembers JniPeerMembers => _members;
 	protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
@@ -41,6 +43,12 @@ public class Object : IJavaObject, IJavaPeerable
 		=> Handles.GetObject (handle, type ?? typeof (Object));
 
 	public void Dispose () { Dispose (true); GC.SuppressFinalize (this); }
+
+	// Unboxing as Mono.Android offers it.
+	public static explicit operator bool (Object value) => ((Boolean) value).BooleanValue ();
+	public static explicit operator int (Object value) => ((Integer) value).IntValue ();
+	public static explicit operator long (Object value) => ((Long) value).LongValue ();
+	public static explicit operator string? (Object? value) => value?.ToString ();
 	protected virtual void Dispose (bool disposing) { }
 }
 
@@ -54,6 +62,7 @@ public abstract class Enum : Object
 public class Throwable : System.Exception
 {
 	public Throwable () { }
+	public void PrintStackTrace () => Console.Error.WriteLine (this);
 	public Throwable (string? message) : base (message) { }
 	public Throwable (string? message, System.Exception? inner) : base (message, inner) { }
 }
@@ -120,5 +129,49 @@ public sealed class Boolean : Object
 [Register ("java/lang/Class", DoNotGenerateAcw = true)]
 public sealed class Class : Object
 {
-	internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { Name = ""; }
+	Class (System.Type type) { Type = type; Name = Android.Host.Device.JavaName (type); }
+	public static Class FromType (System.Type type) => new (type);
+	public System.Type? Type { get; }
+	public string Name { get; }
+	/// <summary>A public method by its Java name (camelCase of the C# method), or NoSuchMethodException.</summary>
+	public Reflect.Method GetMethod (string name, params Class[]? parameterTypes)
+	{
+		var m = Type?.GetMethods ().FirstOrDefault (m => string.Equals (m.Name, name, StringComparison.OrdinalIgnoreCase)
+			|| string.Equals (m.Name, "Get" + name, StringComparison.OrdinalIgnoreCase));
+		return m == null ? throw new NoSuchMethodException (name) : new Reflect.Method (m);
+	}
+	public override string ToString () => "class " + Name;
+}
+
+public class RuntimeException : Exception
+{
+	public RuntimeException () { }
+	public RuntimeException (string? message) : base (message) { }
+}
+
+public class ReflectiveOperationException : Exception
+{
+	public ReflectiveOperationException () { }
+	public ReflectiveOperationException (string? message) : base (message) { }
+}
+
+public class NoSuchMethodException : ReflectiveOperationException
+{
+	public NoSuchMethodException (string? message) : base (message) { }
+}
+
+public class IllegalAccessException : ReflectiveOperationException
+{
+	public IllegalAccessException (string? message) : base (message) { }
+}
+
+public class Error : Throwable
+{
+	public Error (string? message) : base (message) { }
+}
+
+public class OutOfMemoryError : Error
+{
+	public OutOfMemoryError (string? message) : base (message) { }
 }

@@ -77,7 +77,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
             {
                 foreach(var module in installation.Modules)
                 {
-                    if (module.Type == "THERMO")
+                    if (module.Type.ToUpper() == "THERMO")
                         thermostatModules.Add(module);
                 }
             }
