@@ -246,7 +246,8 @@ namespace Fenmenex.CloudNected.MAUI
 
         /// <summary>
         /// Re-subscribes with the server when a platform token changes, but only while signed in.
-        /// Only the changed kind is fetched; the other is sent as null.
+        /// Only the changed kind is fetched; the other is sent as null. A Universal token (one token
+        /// for every kind) is sent as both.
         /// </summary>
         private static async void OnPlatformTokensChanged(NotificationType notificationType, string token)
         {
@@ -254,8 +255,8 @@ namespace Fenmenex.CloudNected.MAUI
 
             if (isLoggedIn)
             {
-                var pushToken = notificationType == NotificationType.Push ? await notificationTokensService.GetTokenAsync(NotificationType.Push) : null;
-                var voipToken = notificationType == NotificationType.Voip ? await notificationTokensService.GetTokenAsync(NotificationType.Voip) : null;
+                var pushToken = notificationType != NotificationType.Voip ? await notificationTokensService.GetTokenAsync(NotificationType.Push) : null;
+                var voipToken = notificationType != NotificationType.Push ? await notificationTokensService.GetTokenAsync(NotificationType.Voip) : null;
                 
                 var notificationSubcribeResult = await serverComm.SubscribeForNotificationsAsync(pushToken, voipToken);
 

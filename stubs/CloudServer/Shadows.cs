@@ -16,6 +16,7 @@ public class Shadows
     private readonly object sync = new();
     /// <summary>(thing, shadow name upper-case; "" = classic) -> reported state.</summary>
     private readonly Dictionary<(string, string), JObject> reported = new();
+    private Task queue = Task.CompletedTask;
 
     /// <summary>Raised when a door station is asked to call a number (thing, call module shadow name).</summary>
     public event Action<string>? DoorStationCalled;
@@ -38,7 +39,8 @@ public class Shadows
         var thing = m.Groups[1].Value;
         var name = m.Groups[2].Value;
         var prefix = $"$aws/things/{thing}/shadow" + (name.Length > 0 ? "/name/" + name : "");
-        _ = Task.Run(async () =>
+        // Answered one after another in the order they came, so an answer never carries an older state than the one before.
+        lock (sync) queue = queue.ContinueWith(async _ =>
         {
             try
             {
@@ -46,7 +48,7 @@ public class Shadows
                 else await UpdateAsync(prefix, thing, name, payload);
             }
             catch (Exception e) { Console.WriteLine($"[CloudServer] shadow {topic}: {e.Message}"); }
-        });
+        }, TaskScheduler.Default).Unwrap();
         return true;
     }
 
@@ -123,7 +125,7 @@ public class Shadows
             var device = store.DeviceByTopic(thing);
             Console.WriteLine($"[CloudServer] door station {thing} calls {callNumber}");
             DoorStationCalled?.Invoke(thing);
-            if (device?.SipNumber != null) await pbx.CallFromDoorStationAsync(device.SipNumber.Value, callNumber.Value);
+            if (device?.SipNumber != null) _ = pbx.CallFromDoorStationAsync(device.SipNumber.Value, callNumber.Value); // waits for the callee: not in the queue
         }
     }
 

@@ -21,8 +21,9 @@ public static class Engine
 	/// <summary>
 	/// TEST ONLY: starts the engine stand-in behind the licence check, so that `initialize` reports
 	/// InitializeState.SUCCESS without asking the licence server. Only a test's own code may call this;
-	/// nothing in the app, the launcher, a setting or a date does. Disposing the result ends it and
-	/// destroys the current phone.
+	/// nothing in the app, the launcher, a setting or a date does. Disposing the result ends it: the
+	/// current phone stops (not active, no accounts, links and calls dropped) until it is initialised
+	/// again, which then asks the licence server.
 	/// </summary>
 	public static IDisposable StartInitializedForTest ()
 	{
@@ -51,10 +52,8 @@ public static class Engine
 		public void Dispose ()
 		{
 			startedForTest = false;
-			lock (sync) {
-				Phone?.Destroy ();
-				Phone = null;
-			}
+			lock (sync)
+				Phone?.Stop ();
 		}
 	}
 }

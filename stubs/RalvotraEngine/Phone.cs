@@ -312,6 +312,17 @@ public sealed class Phone
 			}
 	}
 
+	// The test's start behind the licence check ended: the stack stops as destroy() does and drops its accounts,
+	// but the same phone can be initialised again.
+	internal void Stop ()
+	{
+		Destroy ();
+		lock (sync)
+			Destroyed = false;
+		foreach (var account in Config.Accounts)
+			Config.RemoveAccount (account.Id);
+	}
+
 	// restartSip(): the stack drops its links and registers the accounts again.
 	internal void RestartSip ()
 	{

@@ -125,8 +125,10 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
         private void MqttService_OnMessageReceived(string topic, string messageJson)
         {
-            //Get the message content.
-            var messageContent = Newtonsoft.Json.JsonConvert.DeserializeObject<IoTMessage>(messageJson);
+            //Get the message content; a message that is not JSON (e.g. text sent from the MQTT console) is no status.
+            IoTMessage? messageContent;
+            try { messageContent = Newtonsoft.Json.JsonConvert.DeserializeObject<IoTMessage>(messageJson); }
+            catch (Newtonsoft.Json.JsonException) { return; }
 
             //Parse topic to get module string, device and type.
             ParseTopic(topic, out string device, out string module, out TopicType type);

@@ -35,8 +35,8 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         // Synchronization.
         private Dictionary<long, int> registrationIDs = new();
         /// <summary>
-        /// Holds only successful registrations; entries are never removed in this class, so
-        /// registering again for the same IdPbx returns true immediately.
+        /// Holds only successful registrations, so registering again for the same IdPbx returns
+        /// true immediately; a newly initialized connection or UnregisterAll starts it empty.
         /// </summary>
         private List<int> currentlyRegisteredPbxs = new();
         private Dictionary<int, TaskCompletionSource<bool>?> registrationTCS = new();
@@ -204,6 +204,9 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
                 if (this.connectionTCS is null || this.connectionTCS.Task.IsCompleted)
                 {
                     this.connectionTCS = new();
+                    // The user's fixed microphone level applies only when the automatic level is off.
+                    if (!this.settings.AutoMicrophoneLevel)
+                        this.sipConnection.SetMicrophoneLevel(this.settings.MicrophoneLevel);
                     this.sipConnection.AnswerCall(localView, remoteView);
                 }
             }
@@ -254,8 +257,11 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             // Ensure the service is initialized.
             if (!this.sipConnection.IsReady)
+            {
                 if (!await this.InitializeAsync())
                     return false;
+                this.currentlyRegisteredPbxs.Clear();
+            }
 
             // Register the SIP server.
             if (this.currentlyRegisteredPbxs.Contains(sipData.IdPbx))
@@ -334,6 +340,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         public Task UnregisterAllAsync()
         {
             this.sipConnection.UnregisterAll();
+            this.currentlyRegisteredPbxs.Clear();
             return Task.CompletedTask;
         }
 

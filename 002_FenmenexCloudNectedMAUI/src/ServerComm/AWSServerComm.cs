@@ -33,6 +33,7 @@ public class AWSServerComm : IServerComm
     private static readonly HttpClient httpClient = new HttpClient() { Timeout = TimeSpan.FromSeconds(20) };
 
     private readonly IAuthService authService;
+    private readonly INotificationTokensService notificationTokensService;
     private readonly string appOs;
     private readonly string appVersion;
 
@@ -48,10 +49,11 @@ public class AWSServerComm : IServerComm
 
     public event Action OnUserDisconnected;
 
-    public AWSServerComm(IAuthService authService, IAppInfo appInfo, IDeviceInfo deviceInfo)
+    public AWSServerComm(IAuthService authService, IAppInfo appInfo, IDeviceInfo deviceInfo, INotificationTokensService notificationTokensService)
     {
         Console.WriteLine($"[{GetType().Name}] Initializing");
         this.authService = authService;
+        this.notificationTokensService = notificationTokensService;
 
         try
         {
@@ -347,8 +349,31 @@ public class AWSServerComm : IServerComm
         }
 
         await SaveTokensAsync(result.AccessToken, result.RefreshToken, result.IdentityToken);
+        await SubscribeDeviceAsync();
 
         return new ServerResponse<LoginResult>(result);
+    }
+
+    /// <summary>
+    /// After a sign-in the device's push token is sent for the new session (the server drops a
+    /// session's tokens at logout; the token service has one token for every kind), and the old
+    /// version's SNS endpoints are handed over for cleanup. A failure here does not fail the sign-in.
+    /// </summary>
+    private async Task SubscribeDeviceAsync()
+    {
+        try
+        {
+            var token = await notificationTokensService.GetTokenAsync(NotificationType.Universal);
+            var response = await SubscribeForNotificationsAsync(token, token);
+            Console.WriteLine($"[{GetType().Name}] Push subscription: {response.Status} {response.ErrorMessage}");
+
+            await OldDataRetriever.LoadOldDataAsync();
+            await OldDataRetriever.CleanOldSnsDataAsync(this);
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine($"[{GetType().Name}] Push subscription failed: {ex.Message}");
+        }
     }
 
     /// <summary>

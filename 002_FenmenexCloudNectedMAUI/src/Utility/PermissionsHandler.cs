@@ -52,7 +52,7 @@ namespace Fenmenex.CloudNected.MAUI.Utility
 							await dialogService.DisplayAlertAsync("Storage", "Fenmenex ha bisogno dello storage per prendere foto.", "OK");
 						}
 
-						if (typeof(T) == typeof(Camera))
+						if (typeof(T) == typeof(AndroidPermissions.Camera))
 						{
 							await dialogService.DisplayAlertAsync("Camera", "Fenmenex ha bisogno della fotocamera per scattare foto.", "OK");
 						}

@@ -55,7 +55,7 @@ public static class PhotoHandler
 
     private async static Task<bool> HasPermissionsAsync()
     {
-        var camera = await PermissionsHandler.CheckAndRequestPermissionAsync<Camera>() == PermissionStatus.Granted;
+        var camera = await PermissionsHandler.CheckAndRequestPermissionAsync<AndroidPermissions.Camera>() == PermissionStatus.Granted;
         var storageRead = true;
         // Storage read permission is requested only below major version 11; from 11 on it is
         // treated as granted.

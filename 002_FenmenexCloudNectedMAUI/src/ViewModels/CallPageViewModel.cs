@@ -237,7 +237,7 @@ public class CallPageViewModel : ViewModelBase
         {
             // Relays listed in the video module's RelatedModules come first, and each group is
             // sorted by name.
-            var modules = response.Value.Modules.FindAll(module => module.Type == "Relay")
+            var modules = response.Value.Modules.FindAll(module => string.Equals(module.Type, "Relay", StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(m => videoModule.RelatedModules.Contains(m.Id)).ThenBy(m => m.Name).ToList();
 
             Log("[CallPage] Related modules retrieved");

@@ -54,11 +54,11 @@ public class ChooseDaysPageViewModel : PublisherViewModel
         RequireScheduleChangeCommand = new DelegateCommand(async () =>
         {
             // Days is built from _schedule.Week in the same order, so index i refers to the same
-            // weekday in both lists.
+            // weekday in both lists. Merging adds only the slots the chosen day does not have yet.
             for (int i = 0; i < Days.Count; i++)
                 if (Days[i].IsSelected)
                     if (_merge && i != _scheduleDay.Index)
-                        _schedule.Week[i].AddRange(_scheduleDay);
+                        _schedule.Week[i].AddRange(_scheduleDay.Where(slot => !_schedule.Week[i].Any(own => own.SequenceEqual(slot))).ToList());
                     else
                         _schedule.Week[i] = _scheduleDay;
 

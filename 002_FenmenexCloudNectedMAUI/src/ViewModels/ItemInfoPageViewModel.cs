@@ -58,6 +58,10 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                     KeyboardType.Default,
                     Item.Name);
 
+                // A cancelled prompt gives null and keeps the name; an empty name restores the item's own.
+                if (newName == null)
+                    return;
+
                 await _dataManager.SaveCustomNameAsync(_originalItem, newName);
             },
             () => !IsBusy && Item != null);

@@ -40,7 +40,7 @@ public class NewDevicePageViewModel : ViewModelBase
 
             // Navigation happens only when camera permission is granted. If it is denied, the tap
             // does nothing else.
-            PermissionStatus status = await PermissionsHandler.CheckAndRequestPermissionAsync<Permissions.Camera>();
+            PermissionStatus status = await PermissionsHandler.CheckAndRequestPermissionAsync<AndroidPermissions.Camera>();
             if (status == PermissionStatus.Granted)
             {
                 await NavigationService.NavigateAsync(path);

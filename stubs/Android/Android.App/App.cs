@@ -278,8 +278,8 @@ public class NotificationManager : Java.Lang.Object
 	public IReadOnlyDictionary<int, Notification> Posted { get { lock (posted) return new Dictionary<int, Notification> (posted); } }
 	public event Action<int, Notification?>? Changed;
 
-	/// <summary>Android 14's check whether full-screen intents may be used (the device allows them).</summary>
-	public bool CanUseFullScreenIntent () => true;
+	/// <summary>Android 14's check whether full-screen intents may be used (allowed unless in Device.DeniedPermissions).</summary>
+	public bool CanUseFullScreenIntent () => !Device.DeniedPermissions.Contains (Android.Manifest.Permission.UseFullScreenIntent);
 
 	public NotificationChannel? GetNotificationChannel (string channelId) { lock (channels) return channels.GetValueOrDefault (channelId); }
 	public void CreateNotificationChannel (NotificationChannel channel) { lock (channels) channels.TryAdd (channel.Id, channel); }

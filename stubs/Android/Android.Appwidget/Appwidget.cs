@@ -48,21 +48,20 @@ public class AppWidgetManager : Java.Lang.Object
 	public RemoteViews? Views (int appWidgetId) { lock (views) return views.GetValueOrDefault (appWidgetId); }
 
 	/// <summary>
-	/// The user places a widget of the provider: a new id is allocated; with a configuration activity that activity starts
-	/// with the id and the widget stays only if it finishes with Result.Ok, else the provider gets the update broadcast.
+	/// The user places a widget of the provider: a new id is allocated and the provider gets the update broadcast; with a
+	/// configuration activity that activity then starts with the id and the widget stays only if it finishes with Result.Ok.
 	/// </summary>
 	public int Place (Type provider, Type? configureActivity = null)
 	{
 		int id;
 		lock (providers) { id = ++nextId; providers [id] = Device.JavaName (provider); }
+		var update = new Intent (ActionAppwidgetUpdate).SetComponent (new ComponentName (Device.PackageName, Device.JavaName (provider)));
+		update.PutExtra (ExtraAppwidgetIds, new [] { id });
+		Device.SendBroadcast (update);
 		if (configureActivity != null) {
 			var intent = new Intent (ActionAppwidgetConfigure).SetComponent (new ComponentName (Device.PackageName, Device.JavaName (configureActivity)));
 			intent.PutExtra (ExtraAppwidgetId, id);
 			Device.StartActivity (intent);
-		} else {
-			var intent = new Intent (ActionAppwidgetUpdate).SetComponent (new ComponentName (Device.PackageName, Device.JavaName (provider)));
-			intent.PutExtra (ExtraAppwidgetIds, new [] { id });
-			Device.SendBroadcast (intent);
 		}
 		return id;
 	}
@@ -72,6 +71,7 @@ public class AppWidgetManager : Java.Lang.Object
 	{
 		if (ok) return;
 		lock (providers) providers.Remove (appWidgetId);
+		lock (views) views.Remove (appWidgetId);
 		Screen.Show ("widget", $"#{appWidgetId} not placed");
 	}
 

@@ -136,6 +136,12 @@ namespace Microsoft.Maui.ApplicationModel
 			public override (string androidPermission, bool isRuntime)[] RequiredPermissions => [(Android.Manifest.Permission.PostNotifications, true)];
 		}
 
+		/// <summary>The camera permission (Permissions.Camera has no net10.0 implementation).</summary>
+		public class Camera : BasePlatformPermission
+		{
+			public override (string androidPermission, bool isRuntime)[] RequiredPermissions => [(Android.Manifest.Permission.Camera, true)];
+		}
+
 		public class BasePlatformPermission : Permissions.BasePlatformPermission
 		{
 			public virtual (string androidPermission, bool isRuntime)[] RequiredPermissions => [];

@@ -218,7 +218,9 @@ public class AAScreenMenu : Screen
     var favoritesResp = await _dataManager.GetFavoritesAsync();
     if (!favoritesResp.IsSuccesful)
     {
-      // A failed fetch retries at once with no delay or limit, and the call is not awaited.
+      // A failed fetch retries after a second (at once it would recurse without end while
+      // signed out), with no limit, and the call is not awaited.
+      await Task.Delay(1000);
       UpdateFavoritesAsync();
       return;
     }
@@ -296,6 +298,7 @@ public class AAScreenMenu : Screen
     var installationsResp = await _dataManager.GetInstallationsAsync();
     if (!installationsResp.IsSuccesful)
     {
+      await Task.Delay(1000);
       UpdateInstallationsAsync();
       return;
     }

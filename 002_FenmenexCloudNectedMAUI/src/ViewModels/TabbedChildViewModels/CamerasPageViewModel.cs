@@ -65,7 +65,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels.TabbedChildViewModels
                     // If Modules is null, SpecificModules stays null and the next activation tries
                     // again. Modules the locator returns null for are dropped.
                     SpecificModules = Installation!.Modules?
-                        .FindAll(m => m.Type == FILTER)
+                        .FindAll(m => string.Equals(m.Type, FILTER, StringComparison.OrdinalIgnoreCase))
                         .Select(m => ViewModelLocator.GetViewModel(m, NavigationService))
                         .Where(m => m != null)
                         .ToList();

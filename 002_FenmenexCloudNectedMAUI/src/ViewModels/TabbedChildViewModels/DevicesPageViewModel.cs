@@ -65,7 +65,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels.TabbedChildViewModels
                     IsBusy = true;
                     await Task.Delay(10);
                     SpecificModules = Installation!.Modules?
-                        .FindAll(m => m.Type == FILTER)
+                        .FindAll(m => string.Equals(m.Type, FILTER, StringComparison.OrdinalIgnoreCase))
                         .Select(m => ViewModelLocator.GetViewModel(m, NavigationService))
                         .Where(m => m != null)
                         .ToList();
