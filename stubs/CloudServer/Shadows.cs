@@ -58,11 +58,14 @@ public class Shadows
         lock (sync) return Exists(thing, name) ? (JObject)State(thing, name).DeepClone() : null;
     }
 
-    /// <summary>The device side changes its reported state (hook); subscribers get update/accepted.</summary>
+    /// <summary>The device side changes its reported state (hook), in turn with the clients' requests; subscribers get update/accepted.</summary>
     public Task SetReportedAsync(string thing, string name, string key, JToken? value)
     {
-        lock (sync) State(thing, name)[key] = value ?? JValue.CreateNull();
-        return PublishReportedAsync(Prefix(thing, name), thing, name, null, new JObject { [key] = value ?? JValue.CreateNull() });
+        lock (sync) return queue = queue.ContinueWith(_ =>
+        {
+            lock (sync) State(thing, name)[key] = value ?? JValue.CreateNull();
+            return PublishReportedAsync(Prefix(thing, name), thing, name, null, new JObject { [key] = value ?? JValue.CreateNull() });
+        }, TaskScheduler.Default).Unwrap();
     }
 
     private static string Prefix(string thing, string name) => $"$aws/things/{thing}/shadow" + (name.Length > 0 ? "/name/" + name : "");

@@ -14,9 +14,11 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         /// built here.
         /// </summary>
         static FullScreenLoadingActivity _activity;
+        static bool _hidden;
 
         public void ShowLoading()
         {
+            _hidden = false;
             var loadingIntent = new Intent(Android.App.Application.Context, typeof(FullScreenLoadingActivity));
             // NewTask is required when starting from the application context; ReorderToFront
             // brings an existing overlay forward instead of stacking another.
@@ -26,8 +28,10 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 
         public void HideLoading()
         {
-            // Only works after OnCreate has run; before the first show the field is still null.
-            _activity.Finish();
+            // The overlay starts asynchronously: a hide that comes before its OnCreate is kept, and
+            // OnCreate closes it at once.
+            _hidden = true;
+            _activity?.Finish();
         }
 
         [Activity(Theme = "@style/Theme.Transparent", Exported = false)]
@@ -39,6 +43,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
                 _activity = this;
                 SetResult(Result.Canceled); // default result
                 this.SetContentView(Resource.Layout.fullscreen_loading);
+                if (_hidden)
+                    Finish();
             }
 
             /// <summary>
