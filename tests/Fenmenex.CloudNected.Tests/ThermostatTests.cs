@@ -110,7 +110,11 @@ public class ThermostatTests
         await TapWhereAsync(Button(Localization.CHANGE_MODE));
         await TapWhereAsync(Param("hot"));
         await TapWhereAsync(Button(Localization.OK));
-        await Ui.Run(() => { item.ChosenCountdownHours = item.ChosenCountdownMinutes = 0; item.ChangedTargetTemperature = 21.5; item.RequireChangeCountdownCommand.Execute(); });
+        await Ui.UntilAsync(() => Shown().Contains("hot"), "mode hot"); // each report resets the target being picked to the device's
+        await Ui.Run(() => Phone.VisiblePage!.GetVisualTreeDescendants().OfType<Stepper>().Single().Value = 21.5);
+        await TapWhereAsync(v => v is Label { Text: "→ 23.0°C" });
+        foreach (var step in new[] { item.DecreaseCountdownHoursCommand, item.DecreaseCountdownMinutesCommand, item.DecreaseCountdownMinutesCommand, item.RequireChangeCountdownCommand })
+            await TapWhereAsync(v => TouchEffect.GetCommand(v) == step);
         await Phone.Current.Cloud.SetReportedAsync(Thing, Thermo, "countdown", null);
         await Phone.Current.Cloud.SetReportedAsync(Thing, Thermo, "temperature", 20.5);
         await Ui.UntilAsync(() => s.Mode == "hot" && s.TargetTemperature == 21.5 && s.CountdownDate == null && s.Temperature == 20.5, "the seed state again");
