@@ -28,6 +28,7 @@ namespace Fenmenex.CloudNected.MAUI
         internal static Action<string> OnCallRejected { get; set; }
         internal static Action<long> OnWidgetInstallationNavigationRequested { get; set; }
         internal static Action<long> OnWidgetVideoNavigationRequested { get; set; }
+        internal static Action<long> OnWidgetRelayNavigationRequested { get; set; }
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -155,6 +156,13 @@ namespace Fenmenex.CloudNected.MAUI
                 {
                     System.Console.WriteLine(videoIdIntentExtra);
                     OnWidgetVideoNavigationRequested?.Invoke(videoIdIntentExtra);
+                }
+
+                long relayIdIntentExtra = intent.GetLongExtra("it.fenmenex.cloudnected.client.widget.RELAY_ID", -1);
+                if (relayIdIntentExtra != -1)
+                {
+                    System.Console.WriteLine(relayIdIntentExtra);
+                    OnWidgetRelayNavigationRequested?.Invoke(relayIdIntentExtra);
                 }
 
                 // With no call id this returns early. The finally block still runs, so every

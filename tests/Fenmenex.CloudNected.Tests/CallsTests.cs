@@ -250,9 +250,10 @@ public class CallsTests
     public async Task Relay_confirmation_page_toggles_the_relay_through_its_shadow_and_returns_to_the_start_page()
     {
         await SignInPastGuideAsync();
-        // The relay route of LoadingPage, as the app's widget/deep-link handler opens it.
-        await Ui.Run(() => ContainerLocator.Container.Resolve<INavigationService>().NavigateAsync("/LoadingPage",
-            ("navigationType", (object)Fenmenex.CloudNected.MAUI.ViewModels.NavigationType.RELAY), ("moduleId", (object)3005L)));
+        // A relay id handed to MainActivity, as the device delivers it, goes through LoadingPage's RELAY route.
+        static void Send(long relayId) => Device.StartActivity(new Android.Content.Intent(Android.App.Application.Context, typeof(MAUI.MainActivity))
+            .AddFlags(Android.Content.ActivityFlags.NewTask).PutExtra("it.fenmenex.cloudnected.client.widget.RELAY_ID", relayId));
+        Send(3005);
         var relay = (RelayConfirmationPageViewModel)(await Phone.WaitForPageAsync("RelayConfirmationPage")).BindingContext;
         await Ui.UntilAsync(() => relay.HasBeenUpdated && relay.IsAlive && !relay.IsActive, "the relay's state");
         Assert.Equal("Garage door", await Ui.Run(() => relay.Module.Name));
@@ -263,5 +264,14 @@ public class CallsTests
 
         await Ui.Run(() => relay.HomeCommand.Execute());
         await Ui.UntilAsync(() => Phone.WindowPage is FlyoutPage && Phone.VisiblePage?.GetType().Name is "FavoritesPage" or "InstallationsPage", "the start page");
+
+        // Another relay of the account opens its own page; an id the account does not have ends on the start page.
+        Send(3006);
+        var other = (RelayConfirmationPageViewModel)(await Phone.WaitForPageAsync("RelayConfirmationPage")).BindingContext;
+        Assert.Equal("Garden lights", await Ui.Run(() => other.Module.Name));
+        var errors = MainLooper.UnhandledExceptions.Count;
+        Send(9999);
+        await Ui.UntilAsync(() => Phone.WindowPage is FlyoutPage && Phone.VisiblePage?.GetType().Name is "FavoritesPage" or "InstallationsPage", "the start page");
+        Assert.Equal(errors, MainLooper.UnhandledExceptions.Count);
     }
 }

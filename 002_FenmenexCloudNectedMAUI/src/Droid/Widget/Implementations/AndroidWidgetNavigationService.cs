@@ -36,6 +36,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Implementations
             // once.
             MainActivity.OnWidgetInstallationNavigationRequested += InstallationNavigation;
             MainActivity.OnWidgetVideoNavigationRequested += VideoNavigation;
+            MainActivity.OnWidgetRelayNavigationRequested += RelayNavigation;
         }
 
         #endregion
@@ -54,6 +55,12 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Implementations
         {
             VideoId = id;
             OnVideoNavigationRequested?.Invoke();
+        }
+
+        private void RelayNavigation(long id)
+        {
+            RelayId = id;
+            OnRelayNavigationRequested?.Invoke();
         }
     }
 }
