@@ -7,9 +7,11 @@ using Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities;
 using Fenmenex.CloudNected.MAUI.Droid.Widget.Providers;
 using Fenmenex.CloudNected.MAUI.Droid.Widget.Utilities;
 using Fenmenex.CloudNected.MAUI.Model;
+using Fenmenex.CloudNected.MAUI.Services;
 using Fenmenex.CloudNected.MAUI.ViewModels;
 using Fenmenex.CloudNected.MAUI.ViewModels.Items;
 using Fenmenex.CloudNected.MAUI.ViewModels.TabbedChildViewModels;
+using Prism.Ioc;
 
 namespace Fenmenex.CloudNected.Tests;
 
@@ -219,10 +221,17 @@ public class WidgetsTests
         {
             await Favourites.SetAsync(true, "Home");
             await Ui.UntilAsync(() => Views(widget)?.Texts.GetValueOrDefault(Id("nameTextView")) == "Living room 21.2° → 21.5°", "the new temperature");
+
+            // The thermostat reports new values; the system's widget update asks the device, with no page subscribed to it.
+            await cloud.SetReportedAsync("th-2003", "THERMO-1", "temperature", 19.6);
+            await cloud.SetReportedAsync("th-2003", "THERMO-1", "targetTemperature", 22.0);
+            await Ui.Run(() => ContainerLocator.Container.Resolve<IWidgetUpdater>().UpdateWidgets());
+            await Ui.UntilAsync(() => Views(widget)?.Texts.GetValueOrDefault(Id("nameTextView")) == "Living room 19.6° → 22.0°", "the reported values");
         }
         finally
         {
             await cloud.SetReportedAsync("th-2003", "THERMO-1", "temperature", 20.5);
+            await cloud.SetReportedAsync("th-2003", "THERMO-1", "targetTemperature", 21.5);
             await Favourites.SetAsync(false, "Home");
             await Ui.Run(() => Widgets.Remove(widget));
         }

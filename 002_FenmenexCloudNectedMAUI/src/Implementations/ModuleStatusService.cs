@@ -309,13 +309,12 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         }
         public Task<ServerResponse<Dictionary<string, object>>> GetUncachedStatusAsync(string device, string module)
         {
-            return GetStatusAsync(device, module, true);
+            return GetStatusAsync(device, module, false, true);
         }
 
         /// <summary>
         /// Passing ignoreConnected skips the connect step, so a get can run on a client that is not
-        /// connected. The uncached public overloads still read the cache unless ignoreCached is
-        /// also set.
+        /// connected.
         /// </summary>
         private async Task<ServerResponse<Dictionary<string, object>>> GetStatusAsync(string device, string module, bool ignoreConnected, bool ignoreCached = false)
         {

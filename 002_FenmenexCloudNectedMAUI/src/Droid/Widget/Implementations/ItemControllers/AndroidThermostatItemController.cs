@@ -58,12 +58,12 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Implementations.ItemControllers
             // Two reads are made, device-wide then module-specific; the second is applied last, so
             // its keys override the first. A failed read is logged and skipped, leaving earlier
             // values.
-            var response = await _statusService.GetStatusAsync(Item.DeviceTopic);
+            var response = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic);
             if (response.IsSuccesful)
                 UpdateStatus(response.Value);
             Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {response.IsSuccesful}_{response.ErrorMessage}");
 
-            var response2 = await _statusService.GetStatusAsync(Item.DeviceTopic, _statusService.GetModuleString(Item));
+            var response2 = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic, _statusService.GetModuleString(Item));
             if (response2.IsSuccesful)
                 UpdateStatus(response2.Value);
             Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {response2.IsSuccesful}_{response2.ErrorMessage}");
