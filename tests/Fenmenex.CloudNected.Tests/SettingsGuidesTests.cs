@@ -191,8 +191,7 @@ public class SettingsGuidesTests
     public async Task Info_shows_the_app_version_and_opens_its_link_in_the_browser()
     {
         var page = await OpenFromMenuAsync("NavigationPage/InfoPage", "InfoPage");
-        var version = Microsoft.Maui.ApplicationModel.AppInfo.Current.Version.ToString(3);
-        Assert.Contains(version, await Ui.Run(() => All<Label>(page).Select(l => l.Text).ToList()));
+        Assert.Contains("1.0.0", await Ui.Run(() => All<Label>(page).Select(l => l.Text).ToList())); // the manifest's versionName
 
         var link = await Ui.Run(() => All<Label>(page).Select(l => TouchEffect.GetCommandParameter(l) as string).Single(p => p != null));
         await TapAsync(page, link!);

@@ -10,15 +10,4 @@ public partial class ChooseDaysPage : CustomContentPage
 		// Builds the XAML layout; its compiled bindings expect a ChooseDaysPageViewModel context.
 		InitializeComponent();
 	}
-
-	/// <summary>
-	/// Hands the view model the schedule page this one was opened from.
-	/// </summary>
-	protected override void OnAppearing()
-	{
-		base.OnAppearing();
-
-		if (BindingContext is ChooseDaysPageViewModel viewModel)
-			viewModel.View = Navigation.NavigationStack.OfType<DetailedSchedulePage>().LastOrDefault();
-	}
 }

@@ -3,6 +3,7 @@
 using System.Globalization;
 using System.Reflection;
 using System.Text.Json;
+using System.Xml.Linq;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
@@ -138,9 +139,11 @@ public static class Essentials
 	{
 		public string PackageName => Essentials.PackageName;
 		public string Name => app.GetCustomAttribute<AssemblyProductAttribute> ()?.Product ?? app.GetName ().Name!;
-		public Version Version => app.GetName ().Version ?? new Version (1, 0, 0);
-		public string VersionString => Version.ToString (3);
-		public string BuildString => Version.Revision.ToString (CultureInfo.InvariantCulture);
+		// As on a phone: the manifest's versionName and versionCode (the manifest travels inside the app); Version is parsed from versionName.
+		readonly XElement manifest = XDocument.Load (app.GetManifestResourceStream ("AndroidManifest.xml")!).Root!;
+		public Version Version => Version.Parse (VersionString);
+		public string VersionString => (string) manifest.Attribute (XName.Get ("versionName", "http://schemas.android.com/apk/res/android"))!;
+		public string BuildString => (string) manifest.Attribute (XName.Get ("versionCode", "http://schemas.android.com/apk/res/android"))!;
 		public void ShowSettingsUI () => Screen.Show ("settings", PackageName);
 		public AppTheme RequestedTheme => AppTheme.Light;
 		public AppPackagingModel PackagingModel => AppPackagingModel.Packaged;
