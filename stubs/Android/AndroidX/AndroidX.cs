@@ -1,5 +1,5 @@
-// Stand-in for AndroidX (Core, AppCompat, ViewPager bindings): window insets, notification builder, icon compat,
-// context helpers and the AppCompat activity.
+// Stand-in for AndroidX (Core, AppCompat, ViewPager, Lifecycle bindings): window insets, notification builder, icon compat,
+// context helpers, the AppCompat activity and lifecycles that tell their observers of each event.
 using Android.App;
 using Android.Content;
 using Android.Graphics;
@@ -135,5 +135,45 @@ namespace AndroidX.ViewPager.Widget
 	public class ViewPager : ViewGroup
 	{
 		public ViewPager (Context? context) : base (context) { }
+	}
+}
+
+namespace AndroidX.Lifecycle
+{
+	public interface ILifecycleObserver : IJavaObject { }
+
+	public interface ILifecycleEventObserver : ILifecycleObserver
+	{
+		void OnStateChanged (ILifecycleOwner source, Lifecycle.Event e);
+	}
+
+	public interface ILifecycleOwner : IJavaObject
+	{
+		Lifecycle Lifecycle { get; }
+	}
+
+	/// <summary>An owner's lifecycle: observers are told of each event the owner goes through.</summary>
+	public class Lifecycle : Java.Lang.Object
+	{
+		readonly ILifecycleOwner owner;
+		readonly List<ILifecycleObserver> observers = new ();
+		internal Lifecycle (ILifecycleOwner owner) { this.owner = owner; }
+
+		public void AddObserver (ILifecycleObserver observer) { lock (observers) observers.Add (observer); }
+		public void RemoveObserver (ILifecycleObserver observer) { lock (observers) observers.Remove (observer); }
+
+		internal void Dispatch (Event e)
+		{
+			ILifecycleObserver[] all;
+			lock (observers) all = observers.ToArray ();
+			foreach (var observer in all)
+				(observer as ILifecycleEventObserver)?.OnStateChanged (owner, e);
+		}
+
+		public sealed class Event : Java.Lang.Object
+		{
+			Event () { }
+			public static Event OnDestroy { get; } = new ();
+		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the Android for Cars App Library (Xamarin.AndroidX.Car.App.App binding): the car app service, session,
-// screens with a screen manager, and the templates the app builds (they keep titles, rows, icons and listeners).
+// screens with a screen manager (a screen that leaves it, or every screen when a new session connects, is destroyed
+// through its lifecycle), and the templates the app builds (they keep titles, rows, icons and listeners).
 // Android.Host.Device.Car plays the head unit: it shows each template on the Screen ("car") and taps items.
 using Android.Content;
 using Android.Host;
@@ -29,10 +30,11 @@ namespace AndroidX.Car.App
 		public abstract Screen OnCreateScreen (Intent intent);
 	}
 
-	public abstract class Screen : Java.Lang.Object
+	public abstract class Screen : Java.Lang.Object, AndroidX.Lifecycle.ILifecycleOwner
 	{
-		protected Screen (CarContext carContext) { CarContext = carContext; }
+		protected Screen (CarContext carContext) { CarContext = carContext; Lifecycle = new (this); }
 		public CarContext CarContext { get; }
+		public AndroidX.Lifecycle.Lifecycle Lifecycle { get; }
 		public ScreenManager ScreenManager => CarContext.Host.ScreenManager;
 		public abstract ITemplate OnGetTemplate ();
 		/// <summary>Asks the host for a new template (it renders on the main looper when this screen is on top).</summary>
@@ -53,15 +55,26 @@ namespace AndroidX.Car.App
 		}
 		public void Pop ()
 		{
-			lock (stack) if (stack.Count > 1) stack.RemoveAt (stack.Count - 1);
+			Screen? popped = null;
+			lock (stack) if (stack.Count > 1) { popped = stack [^1]; stack.RemoveAt (stack.Count - 1); }
+			if (popped != null) Destroy (popped);
 			if (Top is { } top) MainLooper.Post (() => host.Render (top));
 		}
 		public void Remove (Screen screen)
 		{
-			bool wasTop;
-			lock (stack) { wasTop = stack.LastOrDefault () == screen; stack.Remove (screen); }
+			bool wasTop, removed;
+			lock (stack) { wasTop = stack.LastOrDefault () == screen; removed = stack.Remove (screen); }
+			if (removed) Destroy (screen);
 			if (wasTop && Top is { } top) MainLooper.Post (() => host.Render (top));
 		}
+		/// <summary>The session ended: every screen is destroyed, top first.</summary>
+		internal void Clear ()
+		{
+			Screen[] all;
+			lock (stack) { all = stack.AsEnumerable ().Reverse ().ToArray (); stack.Clear (); }
+			foreach (var screen in all) Destroy (screen);
+		}
+		static void Destroy (Screen screen) => MainLooper.Post (() => screen.Lifecycle.Dispatch (AndroidX.Lifecycle.Lifecycle.Event.OnDestroy));
 	}
 
 	/// <summary>The head unit (see the file header): the connected session, its screens and the template on show.</summary>
@@ -77,6 +90,7 @@ namespace AndroidX.Car.App
 		internal void Connect (CarAppService service)
 		{
 			_ = service.CreateHostValidator ();
+			ScreenManager.Clear ();  // a new connection ends the previous session
 			Session = service.OnCreateSession ();
 			Session.CarContext = new CarContext (this);
 			ScreenManager.Push (Session.OnCreateScreen (new Intent ("androidx.car.app.action.NAVIGATE")));

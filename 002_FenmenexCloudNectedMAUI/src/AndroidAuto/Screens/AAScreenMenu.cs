@@ -54,6 +54,13 @@ public class AAScreenMenu : Screen
     _mediaPlayer = MediaPlayer.Create(CarContext, Resource.Raw.switchsound);
     _dataManager.OnDataChanged += OnDataChanged;
     _dataManager.OnFavoritesChanged += OnFavoritesChanged;
+    Lifecycle.AddObserver(new DestroyObserver(() =>
+    {
+      _dataManager.OnDataChanged -= OnDataChanged;
+      _dataManager.OnFavoritesChanged -= OnFavoritesChanged;
+      CleanFavorites();
+      CleanInstallations();
+    }));
   }
   
   ~AAScreenMenu()
@@ -65,6 +72,19 @@ public class AAScreenMenu : Screen
     CleanInstallations();
   }
   
+  private class DestroyObserver : Java.Lang.Object, AndroidX.Lifecycle.ILifecycleEventObserver
+  {
+    private readonly System.Action _onDestroy;
+
+    public DestroyObserver(System.Action onDestroy) => _onDestroy = onDestroy;
+
+    public void OnStateChanged(AndroidX.Lifecycle.ILifecycleOwner source, AndroidX.Lifecycle.Lifecycle.Event e)
+    {
+      if (e == AndroidX.Lifecycle.Lifecycle.Event.OnDestroy)
+        _onDestroy();
+    }
+  }
+
   public override ITemplate OnGetTemplate()
   {
     // Selecting a tab stores its id and rebuilds the template; only the active tab's content is
@@ -213,9 +233,12 @@ public class AAScreenMenu : Screen
     if (_favorites != null)
       CleanFavorites();
 
-    _favorites = new Dictionary<string, List<RelayItemViewModel>>();
+    var favorites = new Dictionary<string, List<RelayItemViewModel>>();
+    _favorites = favorites;
 
     var favoritesResp = await _dataManager.GetFavoritesAsync();
+    if (_favorites != favorites)
+      return;
     if (!favoritesResp.IsSuccesful)
     {
       // A failed fetch retries after a second (at once it would recurse without end while
@@ -247,8 +270,21 @@ public class AAScreenMenu : Screen
       if (string.IsNullOrWhiteSpace(name))
         name = favorite.Key;
 
-      // Dictionary.Add throws if two groups resolve to the same name.
-      _favorites.Add(name, relays!);
+      if (_favorites != favorites)
+      {
+        foreach (var relay in relays)
+        {
+          relay!.PropertyChanged -= FavoriteRelayChanged;
+          relay.Destroy();
+        }
+        return;
+      }
+
+      // Groups that resolve to the same name are merged under it.
+      if (favorites.TryGetValue(name, out var existing))
+        existing.AddRange(relays!);
+      else
+        favorites.Add(name, relays!);
     }
 
     if (_firstLoad && _favorites.Count == 0) 
@@ -293,9 +329,12 @@ public class AAScreenMenu : Screen
     if (_installations != null)
       CleanInstallations();
     
-    _installations = new Dictionary<string, List<RelayItemViewModel>>();
+    var installations = new Dictionary<string, List<RelayItemViewModel>>();
+    _installations = installations;
     
     var installationsResp = await _dataManager.GetInstallationsAsync();
+    if (_installations != installations)
+      return;
     if (!installationsResp.IsSuccesful)
     {
       await Task.Delay(1000);
@@ -321,13 +360,26 @@ public class AAScreenMenu : Screen
         relay.PropertyChanged += InstallationRelayChanged;
       }
       
-      // An empty or whitespace custom name falls back to the installation's own name; Add throws
-      // if two installations end up with the same key.
+      // An empty or whitespace custom name falls back to the installation's own name.
       var name = await _dataManager.GetCustomNameAsync(installation);
       if (string.IsNullOrWhiteSpace(name))
         name = installation.Name;
 
-      _installations.Add(name, relays!);
+      if (_installations != installations)
+      {
+        foreach (var relay in relays)
+        {
+          relay!.PropertyChanged -= InstallationRelayChanged;
+          relay.Destroy();
+        }
+        return;
+      }
+
+      // Installations that resolve to the same name are merged under it.
+      if (installations.TryGetValue(name, out var existing))
+        existing.AddRange(relays!);
+      else
+        installations.Add(name, relays!);
     }
     
     await Task.Delay(1000);
