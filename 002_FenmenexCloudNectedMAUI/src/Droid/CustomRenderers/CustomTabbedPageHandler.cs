@@ -146,8 +146,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
         }
 
         /// <summary>
-        /// Any exception during layout, including a missing TabLayout or ViewPager, is logged and
-        /// swallowed, and that layout pass is skipped.
+        /// Any exception during layout is logged and swallowed, and that layout pass is skipped.
+        /// A missing TabLayout or ViewPager leaves the layout unflipped.
         /// </summary>
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
@@ -185,6 +185,12 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
                 {
                     viewPager = myViewPager;
                 }
+            }
+
+            if (tabLayout == null || viewPager == null)
+            {
+                ScaleY = 1;
+                return;
             }
 
             // Registered on every layout pass. Each listener removes itself after its first call.
