@@ -222,9 +222,8 @@ public class DataManager : IDataManager, Prism.AppModel.IApplicationLifecycleAwa
         // dropped from the result, but they stay in the stored favourites.
         var items = favorites.Select(f => GetItemFromId(f)).Where(f => f != null);
         // Favourites are grouped by installation name, and a group whose installation is not found
-        // gets the empty-string key. Two installations with the same name would give duplicate
-        // keys, and ToDictionary would throw.
-        var favs = items.GroupBy(f => f!.GroupId).ToDictionary(f => FindInstallation(f.Key)?.Name ?? "",
+        // gets the empty-string key. Installations that share a name share one group.
+        var favs = items.GroupBy(f => FindInstallation(f!.GroupId)?.Name ?? "").ToDictionary(f => f.Key,
             f => f.Select(i => (object)i).ToList());
 
         return new ServerResponse<Dictionary<string, List<object>>>(favs);
@@ -354,9 +353,11 @@ public class DataManager : IDataManager, Prism.AppModel.IApplicationLifecycleAwa
             await GetInstallationsAsync();
         }
 
+        if (installations == null)
+            return new ServerResponse<List<EventLog>>(ServerResponse.ResponseStatus.DataError, "Installations not found");
+
         var eventLogs = new List<EventLog>();
-        // If the installations could not be loaded, this list is still null at this point and the
-        // foreach throws.
+        // The installations are loaded at this point, as a failed load returns an error above.
         foreach(var inst in installations)
         {
             eventLogs.AddRange((await GetEventLogsAsync(inst.Id)).Value);
@@ -371,6 +372,9 @@ public class DataManager : IDataManager, Prism.AppModel.IApplicationLifecycleAwa
         {
             await GetInstallationsAsync();
         }
+
+        if (installations == null)
+            return new ServerResponse<List<EventLog>>(ServerResponse.ResponseStatus.DataError, "Installations not found");
 
         var installation = installations.FirstOrDefault(i => i.Id == installationId);
         if (installation == null)
@@ -421,6 +425,9 @@ public class DataManager : IDataManager, Prism.AppModel.IApplicationLifecycleAwa
         {
             await GetInstallationsAsync();
         }
+
+        if (installations == null)
+            return new ServerResponse(ServerResponse.ResponseStatus.DataError, "Installations not found");
 
         foreach(var inst in installations)
         {
@@ -585,9 +592,9 @@ public class DataManager : IDataManager, Prism.AppModel.IApplicationLifecycleAwa
         favorites = null;
         installations = null;
         sipData = null;
+        silenced = null;
         
-        // EmptyAll also removes custom names, images, event logs and the muted list, but the
-        // in-memory muted list is kept until the next restart.
+        // EmptyAll also removes custom names, images, event logs and the muted list.
         barrel.EmptyAll();
         
         // This removes the key through the static Preferences class and not through the injected
