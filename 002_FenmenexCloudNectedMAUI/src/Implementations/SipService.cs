@@ -91,6 +91,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             if (hangupTCS is null || hangupTCS.Task.IsCompleted)
             {
                 this.currentDisconnectionHandler?.Invoke(false);
+                this.OnCallDisconnected?.Invoke(false);
                 return;
             }
             // The handler runs before hangupTCS completes, so it has finished by the time
@@ -260,10 +261,13 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             // Disconnect from the call.
             this.hangupTCS = new();
+            var hangup = this.hangupTCS;
             this.ralvotraPhoneInterface.HangUp();
-            // Completes only when OnCallDisconnected fires, so with no active call this may never
-            // return.
-            await this.hangupTCS.Task;
+            // With no active call no disconnect event is expected, so there is nothing to wait for.
+            if (!this.IsInCall)
+                return;
+            // Completes when OnCallDisconnected fires, or with false when the service is reset.
+            await hangup.Task;
         }
 
 
@@ -294,9 +298,14 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
                 // The field is cleared only by the caller that started the attempt; callers that
                 // joined it return the shared result unchanged.
                 this.currentRegistrationTask = DoRegisterAsync(sipData);
-                var result = await this.currentRegistrationTask;
-                this.currentRegistrationTask = null;
-                return result;
+                try
+                {
+                    return await this.currentRegistrationTask;
+                }
+                finally
+                {
+                    this.currentRegistrationTask = null;
+                }
             }
             else
             {
@@ -487,6 +496,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             this.ralvotraPhoneInterface.Destroy();
             this.registerTCSs = new();
             this.initTCS = new();
+            this.hangupTCS?.TrySetResult(false);
             this.hangupTCS = null;
             this.connectTCS = null;
             this.incomingTCS = null;
