@@ -375,22 +375,25 @@ namespace Fenmenex.CloudNected.MAUI
         /// </summary>
         private static bool rootnavigating = false;
 
+        private static Task<INavigationResult> rootNavigationTask = Task.FromResult<INavigationResult>(null);
+
         private async static Task<INavigationResult> RootNavigation(string path, int retries = 3)
         {
             Console.WriteLine("[MauiProgram] RootNavigation");
             INavigationResult result = null;
 
-            // A second call made while one is in progress gets a failed result. It then goes
-            // through the same retry path, which retries right away with no delay.
+            // A second call made while one is in progress waits for it to end and gets a failed
+            // result. It then goes through the same retry path.
             if (rootnavigating)
             {
+                await Task.WhenAny(rootNavigationTask);
                 result = new NavigationResult(new Exception("Root navigation already in progress."));
             }
             else
             {
                 rootnavigating = true;
 
-                result = await MainThread.InvokeOnMainThreadAsync(async () =>
+                rootNavigationTask = MainThread.InvokeOnMainThreadAsync(async () =>
                 {
                     return await rootNavigation.CreateBuilder()
                             .UseAbsoluteNavigation()
@@ -399,6 +402,7 @@ namespace Fenmenex.CloudNected.MAUI
                             .AddParameter("animated", false)
                             .NavigateAsync();
                 });
+                result = await rootNavigationTask;
 
                 // This reset only runs when NavigateAsync returns. If it throws, the flag stays
                 // true and every later root navigation fails.
