@@ -43,6 +43,10 @@ public class AWSInstallation
 	public List<Fenmenex.CloudNected.MAUI.Model.Module> GetModules()
 	{
 		var modules = new List<Fenmenex.CloudNected.MAUI.Model.Module>();
+		if (Devices == null)
+		{
+			return modules;
+		}
 		foreach (var item in Devices)
 		{
 			modules.AddRange(item.ToModules(IdPbx));
