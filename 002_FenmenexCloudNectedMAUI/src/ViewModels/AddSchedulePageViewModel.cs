@@ -73,8 +73,8 @@ public class AddSchedulePageViewModel : PublisherViewModel {
 
     public override async Task InitializeAsync(INavigationParameters parameters) {
         await base.InitializeAsync(parameters);
-        // _module stays null when "moduleId" is missing or loading fails, yet SendCommand and
-        // Destroy dereference it.
+        // _module stays null when "moduleId" is missing or loading fails; Destroy then skips it,
+        // and SendCommand's publish fails inside LoadUntillData, which swallows the error.
         if (parameters.TryGetValue("moduleId", out long moduleId)) {
             var moduleResult = await _dataManager.GetModuleAsync(moduleId);
             if (moduleResult.IsSuccesful) {
@@ -97,7 +97,8 @@ public class AddSchedulePageViewModel : PublisherViewModel {
     public override void Destroy() {
         base.Destroy();
         // Removes the handler added in InitializeAsync with the same topic and module string.
-        _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
+        if (_module != null)
+            _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
     }
 
     /// <summary>
