@@ -438,7 +438,8 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
         public override void Destroy()
         {
             base.Destroy();
-            _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
+            if (_module != null)
+                _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
         }
 
         private void OnStatusUpdated(string device, string module, Dictionary<string, object> data)
