@@ -112,12 +112,10 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 _moduleId = moduleId;
 
                 var resp = await _dataManager.GetModuleAsync(_moduleId!, false);
-                // The module is stored even when the request failed, while the subscription is
-                // made only on success.
-                _module = resp.Value!;
-
+                // The module is stored and subscribed only when the request succeeds.
                 if (resp.IsSuccesful)
                 {
+                    _module = resp.Value!;
                     await _statusService.SubscribeAsync(_module.DeviceTopic,
                         _statusService.GetModuleString(_module), OnStatusUpdated);
                 }
@@ -140,7 +138,10 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
             // Must use the same topic, module string and handler as the subscription, or the
             // callback stays registered after the page is gone.
-            _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
+            if (_module != null)
+            {
+                _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
+            }
         }
 
         private void OnStatusUpdated(string device, string module, Dictionary<string, object> data)
