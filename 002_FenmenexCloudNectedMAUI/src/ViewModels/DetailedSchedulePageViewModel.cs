@@ -244,10 +244,12 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
         {
             base.Destroy();
 
+            if (_module == null) return;
+
             _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
-            // The thermostat module may be unset if its lookup failed, and both subscriptions are
-            // removed here regardless.
-            _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_thermostatModule), OnThermostatStatusUpdated);
+            // The thermostat module is unset, and was never subscribed, if its lookup failed.
+            if (_thermostatModule != null)
+                _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_thermostatModule), OnThermostatStatusUpdated);
         }
 
         #region Status Handling
