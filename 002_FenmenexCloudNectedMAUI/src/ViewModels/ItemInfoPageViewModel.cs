@@ -64,7 +64,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
                 await _dataManager.SaveCustomNameAsync(_originalItem, newName);
             },
-            () => !IsBusy && Item != null);
+            () => !IsBusy && Item != null).ObservesProperty(() => Item);
 
             ChangeImageCommand = new DelegateCommand(async () =>
             {
@@ -82,7 +82,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 }
 
             },
-            () => !IsBusy && Item != null);
+            () => !IsBusy && Item != null).ObservesProperty(() => Item);
         }
 
 

@@ -1,4 +1,6 @@
-// Stand-in for Prism (Prism.Maui): ICommand implementations over delegates.
+// Stand-in for Prism (Prism.Maui): ICommand implementations over delegates, with can-execute raised on observed properties.
+using System.ComponentModel;
+using System.Linq.Expressions;
 using System.Windows.Input;
 
 namespace Prism.Commands
@@ -46,6 +48,15 @@ namespace Prism.Commands
 
         protected override bool CanExecute(object? parameter) => CanExecute();
         protected override void Execute(object? parameter) => Execute();
+
+        /// <summary>Raises CanExecuteChanged each time the owner of the property (an INotifyPropertyChanged) tells it changed.</summary>
+        public DelegateCommand ObservesProperty<TType>(Expression<Func<TType>> propertyExpression)
+        {
+            var property = (MemberExpression)propertyExpression.Body;
+            if (Expression.Lambda(property.Expression!).Compile().DynamicInvoke() is INotifyPropertyChanged owner)
+                owner.PropertyChanged += (_, e) => { if (e.PropertyName == property.Member.Name) RaiseCanExecuteChanged(); };
+            return this;
+        }
     }
 
     public class DelegateCommand<T> : DelegateCommandBase
