@@ -65,15 +65,15 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 // relay, then call, and only the first match is acted on.
                 if (_widgetNavigationService.InstallationId != -1)
                 {
-                    WidgetInstallation_OnNavigationRequested(_widgetNavigationService.InstallationId);
+                    await WidgetInstallation_OnNavigationRequested(_widgetNavigationService.InstallationId);
                 }
                 else if (_widgetNavigationService.VideoId != -1)
                 {
-                    WidgetVideo_OnNavigationRequested(_widgetNavigationService.VideoId);
+                    await WidgetVideo_OnNavigationRequested(_widgetNavigationService.VideoId);
                 }
                 else if (_widgetNavigationService.RelayId != -1)
                 {
-                    WidgetRelay_OnNavigationRequested(_widgetNavigationService.RelayId);
+                    await WidgetRelay_OnNavigationRequested(_widgetNavigationService.RelayId);
                 }
                 else if (!String.IsNullOrWhiteSpace(_notificationService.ShouldAnswerCall))
                 {
