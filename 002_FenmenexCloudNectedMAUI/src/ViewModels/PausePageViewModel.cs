@@ -26,6 +26,9 @@ public class PausePageViewModel : ViewModelBase
 
         ManualRestartCommand = new DelegateCommand(() =>
         {
+            if (_module == null)
+                return;
+
             // The publish is not awaited, so going back does not wait for the send to finish.
             _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), new Dictionary<string, object>
             {
@@ -36,7 +39,7 @@ public class PausePageViewModel : ViewModelBase
 
         SuspendCommand = new DelegateCommand(async () =>
         {
-            if (IsBusy)
+            if (IsBusy || _module == null)
                 return;
 
             IsBusy = true;
@@ -49,6 +52,9 @@ public class PausePageViewModel : ViewModelBase
 
         TerminateCommand = new DelegateCommand(() =>
         {
+            if (_module == null)
+                return;
+
             // Stop is expressed as "programma" set to null.
             _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), new Dictionary<string, object>
             {
