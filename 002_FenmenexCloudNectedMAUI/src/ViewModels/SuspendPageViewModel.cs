@@ -129,6 +129,11 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
             RequireChangePauseTimeoutCommand = new DelegateCommand(() =>
             {
+                if (_module == null)
+                {
+                    return;
+                }
+
                 // Removing PausePage from the stack first means the later GoBackAsync skips past
                 // it.
                 View.Navigation.RemovePage(View.Navigation.NavigationStack.FirstOrDefault(view => view is PausePage));
