@@ -104,7 +104,8 @@ public class ChooseDaysPageViewModel : PublisherViewModel
     public override void Destroy()
     {
         base.Destroy();
-        _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
+        if (_module != null)
+            _statusService.Unsubscribe(_module.DeviceTopic, _statusService.GetModuleString(_module), OnStatusUpdated);
     }
 
     private void OnStatusUpdated(string device, string module, Dictionary<string, object> data)
