@@ -45,6 +45,16 @@ public class FavoritesTests
         return thermostat;
     }
 
+    /// <summary>Renames the cloud's last installation named <paramref name="from"/>, then pulls InstallationsPage down until it shows <paramref name="shown"/> tiles so named.</summary>
+    static async Task RenameInstallationAsync(string from, string to, int shown)
+    {
+        var cloud = Phone.Current!.Cloud.Store;
+        lock (cloud.Sync) cloud.Data.Installations.Last(i => i.Name == from).Name = to;
+        var list = (InstallationsPageViewModel)(await Favourites.MenuAsync("InstallationsPage")).BindingContext;
+        await Ui.Run(() => Phone.VisiblePage!.GetVisualTreeDescendants().OfType<RefreshView>().Single().Command.Execute(null));
+        await Ui.UntilAsync(() => list.Installations?.Count(i => i.Name == to) == shown, $"{to} on InstallationsPage");
+    }
+
     static async Task<string> StartPageAfterRestartAsync()
     {
         await Phone.Current!.RestartAsync();
@@ -63,6 +73,16 @@ public class FavoritesTests
         await Ui.UntilAsync(() => GroupsShown().Count == 2, "two groups on FavoritesPage");
         Assert.Equal("Home: Home, Gate, Front door | Holiday house: Living room",
             string.Join(" | ", (await Ui.Run(GroupsShown)).Select(g => $"{g.Group}: {string.Join(", ", g.Items)}")));
+
+        // Two installations with the same name: their favourites share one group.
+        await RenameInstallationAsync("Holiday house", "Home", 2);
+        try
+        {
+            await Favourites.MenuAsync("FavoritesPage");
+            await Ui.UntilAsync(() => GroupsShown().Count == 1, "one group on FavoritesPage");
+            Assert.Equal("Home: Home, Gate, Front door, Living room", await Ui.Run(() => GroupsShown().Select(g => $"{g.Group}: {string.Join(", ", g.Items)}").Single()));
+        }
+        finally { await RenameInstallationAsync("Home", "Holiday house", 1); }
         Assert.Equal("FavoritesPage", await StartPageAfterRestartAsync());
 
         // Removed from their tiles on FavoritesPage (the thermostat from its tab, whose tile has no options).
