@@ -14,9 +14,9 @@ namespace Org.Meltedex.Sdk
 		 * This event is raised on connectivity change
 		 * it's just kind of notification and it's not really necessary to react.
 		 * @param isConnected
-		 * @param currentNewworkName
+		 * @param currentNetworkName
 		 */
         [Register("onNetworkStateChanged", "(ZLjava/lang/String;)V", "GetOnNetworkStateChanged_ZLjava_lang_String_Handler:Org.Meltedex.Sdk.IOnNetworkEventListenerInvoker, AndroidBinding")]
-        void OnNetworkStateChanged(bool isConnected, String currentNewworkName);
+        void OnNetworkStateChanged(bool isConnected, String currentNetworkName);
 	}
 }
