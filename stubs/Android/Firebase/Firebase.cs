@@ -178,10 +178,10 @@ namespace Android.Host
 					data [p.Name] = p.Value.ValueKind == JsonValueKind.String ? p.Value.GetString ()! : p.Value.GetRawText ();
 			Firebase.Messaging.RemoteMessage.Notification? notification = null;
 			if (root.TryGetProperty ("notification", out var n) && n.ValueKind == JsonValueKind.Object) {
-				string? S (string name) => n.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.String ? v.GetString () : null;
-				string[] A (string name) => n.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.Array
+				string? StringOf (string name) => n.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.String ? v.GetString () : null;
+				string[] StringsOf (string name) => n.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.Array
 					? v.EnumerateArray ().Select (x => x.ValueKind == JsonValueKind.String ? x.GetString ()! : x.GetRawText ()).ToArray () : [];
-				notification = new (S ("title_loc_key"), S ("body_loc_key"), A ("title_loc_args"), A ("body_loc_args"));
+				notification = new (StringOf ("title_loc_key"), StringOf ("body_loc_key"), StringsOf ("title_loc_args"), StringsOf ("body_loc_args"));
 			}
 			var sent = root.TryGetProperty ("sent_time", out var st) && st.TryGetInt64 (out var ms) ? ms : DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 			var message = new Firebase.Messaging.RemoteMessage (sent, data, notification);

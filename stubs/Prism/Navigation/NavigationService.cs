@@ -304,10 +304,10 @@ namespace Prism.Navigation
                 if (next >= segments.Count)
                     return (Remember(CreatePage(registration), created), next);
                 // The first page after it becomes its root; later ones are pushed on it.
-                var placeholder = created.Count;
+                var insertAt = created.Count;
                 var (root, after) = await Build(segments, next, all, created);
                 var navigationPage = (NavigationPage)CreatePage(registration, (typeof(Page), root));
-                created.Insert(placeholder, navigationPage);
+                created.Insert(insertAt, navigationPage);
                 while (after < segments.Count)
                 {
                     var (pushed, following) = await Build(segments, after, all, created);
