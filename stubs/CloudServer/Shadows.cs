@@ -18,7 +18,7 @@ public class Shadows
     private readonly Dictionary<(string, string), JObject> reported = new();
     private Task queue = Task.CompletedTask;
 
-    /// <summary>Raised when a door station is asked to call a number (thing, call module shadow name).</summary>
+    /// <summary>Raised when a door station is asked to call a number; the argument is the thing only.</summary>
     public event Action<string>? DoorStationCalled;
 
     public Shadows(Store store, PbxServer pbx, Func<string, string, Task> publish)

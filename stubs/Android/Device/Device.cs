@@ -93,7 +93,7 @@ public static class Device
 		return cls?.GetField (name)?.GetValue (null) is int id ? id : 0;
 	}
 
-	/// <summary>The name of an app resource id (e.g. 2131230883 -> "drawable/ic_relay_active"); null when unknown.</summary>
+	/// <summary>The name of an app resource id (e.g. 2131230883 -> "drawable/aa_relay_active"); null when unknown.</summary>
 	public static string? ResourceName (int id)
 	{
 		foreach (var cls in ResourceClass?.GetNestedTypes () ?? [])
