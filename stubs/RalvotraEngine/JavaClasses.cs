@@ -59,61 +59,58 @@ static class JavaClasses
 		db.Constructors ["(Landroid/content/Context;)V"] = (self, a) => { };
 		db.Methods ["onCreate.()Z"] = (self, a) => true;
 		JavaBridge.Register (db);
-		// Touch the enum classes so they are registered.
-		_ = Transport.Count + InitializeState.Count + Codec.Count;
 	}
 
 	static void RegisterPhone ()
 	{
-		var p = Phone;
-		p.Methods ["init.(Landroid/content/Context;)Lorg/meltedex/sdk/RalvotraPhone;"] = (self, a) => Engine.Init (a [0]).JavaObject;
-		On (p, "getConfig.()Lorg/meltedex/sdk/RalvotraPhoneCfg;", (ph, a) => ph.Config.JavaObject);
-		On (p, "isActive.()Z", (ph, a) => ph.Active);
-		On (p, "initialize.(Z)V", (ph, a) => { ph.Initialize (); return null; });
-		On (p, "initialize.()V", (ph, a) => { ph.Initialize (); return null; });
-		On (p, "destroy.()V", (ph, a) => { ph.Destroy (); return null; });
-		On (p, "restartSip.()V", (ph, a) => { ph.RestartSip (); return null; });
-		On (p, "register.()V", (ph, a) => { ph.Register (); return null; });
-		On (p, "unregister.()V", (ph, a) => { ph.Unregister (null); return null; });
-		On (p, "unregister.(J)V", (ph, a) => { ph.Unregister ((long) a [0]!); return null; });
-		On (p, "getCurrentAccountId.()J", (ph, a) => ph.CurrentAccountId);
-		On (p, "getCurrentMultiAccountId.()Ljava/util/List;", (ph, a) => ph.Config.Accounts.Select (x => (object?) x.Id).ToList ());
-		On (p, "getSipProfileState.(J)Lorg/meltedex/api/SipProfileState;", (ph, a) =>
+		Phone.Methods ["init.(Landroid/content/Context;)Lorg/meltedex/sdk/RalvotraPhone;"] = (self, a) => Engine.Init (a [0]).JavaObject;
+		On (Phone, "getConfig.()Lorg/meltedex/sdk/RalvotraPhoneCfg;", (ph, a) => ph.Config.JavaObject);
+		On (Phone, "isActive.()Z", (ph, a) => ph.Active);
+		On (Phone, "initialize.(Z)V", (ph, a) => { ph.Initialize (); return null; });
+		On (Phone, "initialize.()V", (ph, a) => { ph.Initialize (); return null; });
+		On (Phone, "destroy.()V", (ph, a) => { ph.Destroy (); return null; });
+		On (Phone, "restartSip.()V", (ph, a) => { ph.RestartSip (); return null; });
+		On (Phone, "register.()V", (ph, a) => { ph.Register (); return null; });
+		On (Phone, "unregister.()V", (ph, a) => { ph.Unregister (null); return null; });
+		On (Phone, "unregister.(J)V", (ph, a) => { ph.Unregister ((long) a [0]!); return null; });
+		On (Phone, "getCurrentAccountId.()J", (ph, a) => ph.CurrentAccountId);
+		On (Phone, "getCurrentMultiAccountId.()Ljava/util/List;", (ph, a) => ph.Config.Accounts.Select (x => (object?) x.Id).ToList ());
+		On (Phone, "getSipProfileState.(J)Lorg/meltedex/api/SipProfileState;", (ph, a) =>
 			ph.Config.GetAccount ((long) a [0]!) is { } acc ? SipProfileState.NewObject ((acc.Active, acc.StatusCode)) : null);
 
-		On (p, "isActiveCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!) != null);
-		On (p, "canAnswerCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!) is { Incoming: true, Answered: false });
-		On (p, "isVideoCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!)?.Video ?? false);
-		On (p, "answerCall.(IIZ)V", (ph, a) => { ph.AnswerCall ((int) a [0]!, (int) a [1]!, (bool) a [2]!); return null; });
-		On (p, "hangUp.(II)V", (ph, a) => { ph.EndCall ((int) a [0]!, "BYE", (int) a [1]!); return null; });
-		On (p, "rejectCall.(I)V", (ph, a) => { ph.EndCall ((int) a [0]!, "REJECT", 603); return null; });
-		On (p, "startCall.(Ljava/lang/String;J)I", (ph, a) => ph.StartCall ((string?) a [0], (long) a [1]!, video: false));
-		On (p, "startVideoCall.(Ljava/lang/String;J)I", (ph, a) => ph.StartCall ((string?) a [0], (long) a [1]!, video: true));
-		On (p, "callXfer.(ILjava/lang/String;)V", (ph, a) => { ph.CallTransfer ((int) a [0]!, (string?) a [1]); return null; });
-		On (p, "holdRetriveCall.(I)V", (ph, a) => {
+		On (Phone, "isActiveCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!) != null);
+		On (Phone, "canAnswerCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!) is { Incoming: true, Answered: false });
+		On (Phone, "isVideoCall.(I)Z", (ph, a) => ph.GetCall ((int) a [0]!)?.Video ?? false);
+		On (Phone, "answerCall.(IIZ)V", (ph, a) => { ph.AnswerCall ((int) a [0]!, (int) a [1]!, (bool) a [2]!); return null; });
+		On (Phone, "hangUp.(II)V", (ph, a) => { ph.EndCall ((int) a [0]!, "BYE", (int) a [1]!); return null; });
+		On (Phone, "rejectCall.(I)V", (ph, a) => { ph.EndCall ((int) a [0]!, "REJECT", 603); return null; });
+		On (Phone, "startCall.(Ljava/lang/String;J)I", (ph, a) => ph.StartCall ((string?) a [0], (long) a [1]!, video: false));
+		On (Phone, "startVideoCall.(Ljava/lang/String;J)I", (ph, a) => ph.StartCall ((string?) a [0], (long) a [1]!, video: true));
+		On (Phone, "callXfer.(ILjava/lang/String;)V", (ph, a) => { ph.CallTransfer ((int) a [0]!, (string?) a [1]); return null; });
+		On (Phone, "holdRetriveCall.(I)V", (ph, a) => {
 			if (ph.GetCall ((int) a [0]!) is { } c)
 				c.Held = !c.Held;
 			return null;
 		});
-		On (p, "sendTone.(IC)V", (ph, a) => { ph.GetCall ((int) a [0]!)?.Tones.Add ((char) a [1]!); return null; });
-		On (p, "setVideoWindows.(ILandroid/view/SurfaceView;Landroid/view/SurfaceView;)V", (ph, a) => {
+		On (Phone, "sendTone.(IC)V", (ph, a) => { ph.GetCall ((int) a [0]!)?.Tones.Add ((char) a [1]!); return null; });
+		On (Phone, "setVideoWindows.(ILandroid/view/SurfaceView;Landroid/view/SurfaceView;)V", (ph, a) => {
 			if (ph.GetCall ((int) a [0]!) is { } c) {
 				c.LocalView = a [1];
 				c.RemoteView = a [2];
 			}
 			return null;
 		});
-		On (p, "setMicrophoneMute.(Z)V", (ph, a) => { ph.MicrophoneMute = (bool) a [0]!; return null; });
-		On (p, "setSpeakerphoneOn.(Z)V", (ph, a) => { ph.SpeakerphoneOn = (bool) a [0]!; return null; });
-		On (p, "getMicrophoneLevel.()F", (ph, a) => ph.MicrophoneLevel);
-		On (p, "setMicrophoneLevel.(F)V", (ph, a) => { ph.MicrophoneLevel = (float) a [0]!; return null; });
+		On (Phone, "setMicrophoneMute.(Z)V", (ph, a) => { ph.MicrophoneMute = (bool) a [0]!; return null; });
+		On (Phone, "setSpeakerphoneOn.(Z)V", (ph, a) => { ph.SpeakerphoneOn = (bool) a [0]!; return null; });
+		On (Phone, "getMicrophoneLevel.()F", (ph, a) => ph.MicrophoneLevel);
+		On (Phone, "setMicrophoneLevel.(F)V", (ph, a) => { ph.MicrophoneLevel = (float) a [0]!; return null; });
 
 		foreach (var (setter, listener) in new [] {
 				("setInitializeListener", "OnInitializeListener"), ("setRegistrationStateListener", "OnRegistrationListener"),
 				("setCallConnectedListener", "OnCallConnectedListener"), ("setCallDisconnectedListener", "OnCallDisconnectedListener"),
 				("setCallTransferListener", "OnCallTransferListener"), ("setIncomingCallListener", "OnIncomingCallListener"),
 				("setCallErrorListener", "OnCallErrorListener") })
-			On (p, $"{setter}.(Lorg/meltedex/sdk/{listener};)V", (ph, a) => { ph.SetListener (setter, a [0]); return null; });
+			On (Phone, $"{setter}.(Lorg/meltedex/sdk/{listener};)V", (ph, a) => { ph.SetListener (setter, a [0]); return null; });
 	}
 
 	static void RegisterConfig ()

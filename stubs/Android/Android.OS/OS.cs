@@ -75,7 +75,7 @@ public static class Build
 	public static class VERSION
 	{
 		/// <summary>The device's API level (Android 15).</summary>
-		public static BuildVersionCodes SdkInt => (BuildVersionCodes) 35;
+		public static BuildVersionCodes SdkInt => BuildVersionCodes.VanillaIceCream;
 	}
 }
 

@@ -39,7 +39,7 @@ public static class Device
 	static readonly Dictionary<string, Component> components = new ();
 	static readonly Dictionary<Type, Service> services = new ();
 	static readonly List<Activity> activities = new ();
-	static readonly Dictionary<string, object> systemServices = new ();
+	static readonly Dictionary<string, Java.Lang.Object> systemServices = new ();
 	static int startId;
 
 	public static string PackageName { get; private set; } = "it.fenmenex.cloudnected.client";
@@ -69,7 +69,7 @@ public static class Device
 		foreach (var t in types) {
 			Attribute? decl = t.GetCustomAttribute<ApplicationAttribute> ();
 			if (decl != null) { ApplicationType = t; continue; }
-			decl = (Attribute?) t.GetCustomAttribute<ActivityAttribute> () ?? (Attribute?) t.GetCustomAttribute<ServiceAttribute> ()
+			decl = t.GetCustomAttribute<ActivityAttribute> () ?? (Attribute?) t.GetCustomAttribute<ServiceAttribute> ()
 				?? t.GetCustomAttribute<BroadcastReceiverAttribute> ();
 			if (decl != null)
 				components [JavaName (t)] = new Component (t, decl, t.GetCustomAttributes<IntentFilterAttribute> ().ToArray ());
@@ -311,7 +311,7 @@ public static class Device
 	{
 		lock (systemServices) {
 			if (systemServices.TryGetValue (name, out var s))
-				return (Java.Lang.Object) s;
+				return s;
 			Java.Lang.Object? made = name switch {
 				Context.NotificationService => Notifications,
 				Context.PowerService => new PowerManager (),
