@@ -59,28 +59,28 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
         public int FromHours
         {
             get => _fromHours;
-            set => SetProperty(ref _fromHours, value, () => ValidateDate());
+            set => SetProperty(ref _fromHours, value, () => ValidateTimeRange());
         }
 
         private int _fromMinutes;
         public int FromMinutes
         {
             get => _fromMinutes;
-            set => SetProperty(ref _fromMinutes, value, () => ValidateDate());
+            set => SetProperty(ref _fromMinutes, value, () => ValidateTimeRange());
         }
 
         private int _toHours;
         public int ToHours
         {
             get => _toHours;
-            set => SetProperty(ref _toHours, value, () => ValidateDate());
+            set => SetProperty(ref _toHours, value, () => ValidateTimeRange());
         }
 
         private int _toMinutes;
         public int ToMinutes
         {
             get => _toMinutes;
-            set => SetProperty(ref _toMinutes, value, () => ValidateDate());
+            set => SetProperty(ref _toMinutes, value, () => ValidateTimeRange());
         }
 
         public DelegateCommand SelectDaysCommand { get; }
@@ -112,15 +112,15 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
                 // Each part is zero-padded to two digits. FromHours 7 and FromMinutes 5 give
                 // "07:05".
-                var f = FromHours < 10 ? $"0{FromHours}" : $"{FromHours}";
-                var a = FromMinutes < 10 ? $"0{FromMinutes}" : $"{FromMinutes}";
-                var t = ToHours < 10 ? $"0{ToHours}" : $"{ToHours}";
-                var b = ToMinutes < 10 ? $"0{ToMinutes}" : $"{ToMinutes}";
+                var fromHoursText = FromHours < 10 ? $"0{FromHours}" : $"{FromHours}";
+                var fromMinutesText = FromMinutes < 10 ? $"0{FromMinutes}" : $"{FromMinutes}";
+                var toHoursText = ToHours < 10 ? $"0{ToHours}" : $"{ToHours}";
+                var toMinutesText = ToMinutes < 10 ? $"0{ToMinutes}" : $"{ToMinutes}";
 
                 // The temperature string is built with the current culture, so the ',' is swapped
                 // for '.'. A value of 7.5 in a comma culture would otherwise be written as "7,5".
-                List<string>? newHour = new()
-                { f + ":" + a, t + ":" + b, $"{Temperature}".Replace(',', '.') };
+                List<string>? newSlot = new()
+                { fromHoursText + ":" + fromMinutesText, toHoursText + ":" + toMinutesText, $"{Temperature}".Replace(',', '.') };
                 // This works on a copy, so the day shown here is not altered while the user is
                 // still choosing days. The copy keeps Index and CanAddMore.
                 var newDay = new ScheduleDay();
@@ -135,11 +135,11 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                     // If it is not found, nothing is replaced.
                     var index = newDay.IndexOf(_toReplace);
                     if (index != -1)
-                        newDay[index] = newHour;
+                        newDay[index] = newSlot;
                 }
                 else
                 {
-                    newDay.Add(newHour);
+                    newDay.Add(newSlot);
                 }
                 Schedule.Week[newDay.Index] = _scheduleDay;
                 // The "merge" flag and the copied day go to ChooseDaysPage, which applies the slot
@@ -156,23 +156,23 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
                 IsBusy = true;
 
-                var f = FromHours < 10 ? $"0{FromHours}" : $"{FromHours}";
-                var a = FromMinutes < 10 ? $"0{FromMinutes}" : $"{FromMinutes}";
-                var t = ToHours < 10 ? $"0{ToHours}" : $"{ToHours}";
-                var b = ToMinutes < 10 ? $"0{ToMinutes}" : $"{ToMinutes}";
+                var fromHoursText = FromHours < 10 ? $"0{FromHours}" : $"{FromHours}";
+                var fromMinutesText = FromMinutes < 10 ? $"0{FromMinutes}" : $"{FromMinutes}";
+                var toHoursText = ToHours < 10 ? $"0{ToHours}" : $"{ToHours}";
+                var toMinutesText = ToMinutes < 10 ? $"0{ToMinutes}" : $"{ToMinutes}";
 
-                var newHour = new List<string> { f + ":" + a, t + ":" + b, $"{Temperature}".Replace(',', '.') };
+                var newSlot = new List<string> { fromHoursText + ":" + fromMinutesText, toHoursText + ":" + toMinutesText, $"{Temperature}".Replace(',', '.') };
 
                 // The filter drops the edited entry by reference, and the day is rebuilt with its
                 // Index and CanAddMore kept. The new slot is then appended at the end rather than
                 // put back in place.
                 if (_toReplace != null)
-                    _scheduleDay = new ScheduleDay(_scheduleDay.FindAll(day => day != _toReplace))
+                    _scheduleDay = new ScheduleDay(_scheduleDay.FindAll(slot => slot != _toReplace))
                     {
                         Index = _scheduleDay.Index,
                         CanAddMore = _scheduleDay.CanAddMore
                     };
-                _scheduleDay.Add(newHour);
+                _scheduleDay.Add(newSlot);
                 // The week entry is replaced so that the published Schedule carries the changed
                 // day.
                 Schedule.Week[_scheduleDay.Index] = _scheduleDay;
@@ -398,7 +398,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 // The slot being edited is the entry that contains all three incoming values. If
                 // no entry matches, _toReplace stays null, and both save commands then add a new
                 // slot instead of replacing one.
-                _toReplace = _scheduleDay.Find(day => day.Contains(_hours.ElementAtOrDefault(0)) && day.Contains(_hours.ElementAtOrDefault(1)) && day.Contains(_hours.ElementAtOrDefault(2)));
+                _toReplace = _scheduleDay.Find(slot => slot.Contains(_hours.ElementAtOrDefault(0)) && slot.Contains(_hours.ElementAtOrDefault(1)) && slot.Contains(_hours.ElementAtOrDefault(2)));
 
                 // "hours" must hold two parseable times at positions 0 and 1. A missing entry
                 // gives null, and TimeSpan.Parse throws on it.
@@ -411,7 +411,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 ToMinutes = to.Minutes;
                 // Temperatures are stored with '.', so they are parsed with the invariant culture.
                 // A missing or unparseable value falls back to 18.
-                Temperature = double.TryParse(_hours.ElementAtOrDefault(2), NumberStyles.Number, CultureInfo.InvariantCulture, out double t1) ? t1 : 18;
+                Temperature = double.TryParse(_hours.ElementAtOrDefault(2), NumberStyles.Number, CultureInfo.InvariantCulture, out double parsedTemperature) ? parsedTemperature : 18;
             }
 
             if (parameters.TryGetValue<Schedule>("schedule", out var schedule))
@@ -456,26 +456,26 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 if (data is null)
                     return;
 
-                foreach (var key in data)
+                foreach (var pair in data)
                 {
-                    if (string.IsNullOrWhiteSpace(key.Key))
+                    if (string.IsNullOrWhiteSpace(pair.Key))
                         continue;
 
                     // Device state messages are ignored here. Only the entry whose key equals the
                     // current schedule Id is used.
-                    if (key.Key == "current_state")
+                    if (pair.Key == "current_state")
                         continue;
-                    else if (key.Key == Schedule.Id)
+                    else if (pair.Key == Schedule.Id)
                     {
                         // A null value leaves the current Schedule as it is. Either way the loop
                         // stops at the first matching key.
-                        if (key.Value is null)
+                        if (pair.Value is null)
                             break;
 
-                        Schedule = JsonConvert.DeserializeObject<Schedule>(key.Value.ToString());
+                        Schedule = JsonConvert.DeserializeObject<Schedule>(pair.Value.ToString());
                         // The Id is reset to the key so later matches and publishes keep using the
                         // same key.
-                        Schedule.Id = key.Key;
+                        Schedule.Id = pair.Key;
                         break;
                     }
                 }
@@ -489,7 +489,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
             }
         }
 
-        private void ValidateDate()
+        private void ValidateTimeRange()
         {
             // The end must be strictly later than the start on the same day, so a slot cannot
             // cross midnight. Equal times are invalid. For example, 22:00 to 01:00 gives false,

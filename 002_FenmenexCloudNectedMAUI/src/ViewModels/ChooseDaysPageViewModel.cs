@@ -90,8 +90,8 @@ public class ChooseDaysPageViewModel : PublisherViewModel
         }
         if (parameters.TryGetValue<bool>("merge", out var merge))
             _merge = merge;
-        if (parameters.TryGetValue<ScheduleDay>("day", out var sday))
-            _scheduleDay = sday;
+        if (parameters.TryGetValue<ScheduleDay>("day", out var scheduleDay))
+            _scheduleDay = scheduleDay;
         if (parameters.TryGetValue<Schedule>("schedule", out var schedule))
             _schedule = schedule;
 

@@ -81,11 +81,11 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
                 // Removes every slot whose hours match the given list element by element, so
                 // duplicate slots with the same hours all go at once.
-                ScheduleDay mock = new ScheduleDay(ScheduleDay.Where(tS => !tS.SequenceEqual(hours)).ToList());
+                ScheduleDay remainingSlots = new ScheduleDay(ScheduleDay.Where(slot => !slot.SequenceEqual(hours)).ToList());
 
                 // Replaces the day inside the schedule's week so the published schedule carries
                 // the change; the day's Index is taken as its position in Week.
-                _schedule.Week[ScheduleDay!.Index] = mock;
+                _schedule.Week[ScheduleDay!.Index] = remainingSlots;
 
                 // Publishes a null payload first and then the full schedule keyed by its Id,
                 // always in that order; LoadUntillData waits for the device reply before IsBusy is
@@ -160,20 +160,20 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                     return;
                 }
 
-                foreach (var i in data)
+                foreach (var pair in data)
                 {
                     // Only the entry keyed by this schedule's Id is used; the "current_state"
                     // check excludes that key even if an Id were equal to it.
-                    if (!string.IsNullOrWhiteSpace(i.Key) && i.Key != "current_state" && i.Key == _schedule.Id)
+                    if (!string.IsNullOrWhiteSpace(pair.Key) && pair.Key != "current_state" && pair.Key == _schedule.Id)
                     {
-                        if (i.Value == null) break;
+                        if (pair.Value == null) break;
 
-                        string value = i.Value.ToString();
+                        string value = pair.Value.ToString();
 
                         Schedule schedule = JsonConvert.DeserializeObject<Schedule>(value);
                         // Picks the day with the same Index from the incoming schedule, so the
                         // page follows device-side edits of the day it shows.
-                        ScheduleDay? day = schedule.Week.Find(sD => sD.Index == ScheduleDay.Index);
+                        ScheduleDay? day = schedule.Week.Find(weekDay => weekDay.Index == ScheduleDay.Index);
 
                         // A null value or a missing day leaves the current day untouched instead
                         // of clearing the page.

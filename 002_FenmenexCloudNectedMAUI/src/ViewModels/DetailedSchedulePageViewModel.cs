@@ -201,11 +201,11 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
             if (parameters.TryGetValue("moduleId", out long moduleId))
             {
                 //Iscrizione modulo
-                var module = await _dataManager.GetModuleAsync(moduleId, false);
+                var moduleResponse = await _dataManager.GetModuleAsync(moduleId, false);
 
-                if (module.IsSuccesful)
+                if (moduleResponse.IsSuccesful)
                 {
-                    _module = (ScheduleModule)module.Value!;
+                    _module = (ScheduleModule)moduleResponse.Value!;
                     
                     await _statusService.SubscribeAsync(_module.DeviceTopic,
                         _statusService.GetModuleString(_module), OnStatusUpdated);
@@ -218,22 +218,22 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                     }
 
                     //Iscrizione al thermostat
-                    var thermostat = await _dataManager.GetModuleAsync(_module.ThermostatModule, false);
+                    var thermostatResponse = await _dataManager.GetModuleAsync(_module.ThermostatModule, false);
 
-                    if (thermostat.IsSuccesful)
+                    if (thermostatResponse.IsSuccesful)
                     {
-                        _thermostatModule = (ThermostatModule)thermostat.Value!;
+                        _thermostatModule = (ThermostatModule)thermostatResponse.Value!;
 
                         // The thermostat is reached through the schedule module's device topic,
                         // not its own.
                         await _statusService.SubscribeAsync(_module.DeviceTopic,
                             _statusService.GetModuleString(_thermostatModule), OnThermostatStatusUpdated);
 
-                        var response2 = await _statusService.GetStatusAsync(_module.DeviceTopic, _statusService.GetModuleString(_thermostatModule));
+                        var thermostatStatusResponse = await _statusService.GetStatusAsync(_module.DeviceTopic, _statusService.GetModuleString(_thermostatModule));
 
-                        if(response2.IsSuccesful)
+                        if(thermostatStatusResponse.IsSuccesful)
                         {
-                            UpdateStatusFromThermostat(response2.Value);
+                            UpdateStatusFromThermostat(thermostatStatusResponse.Value);
                         }
                     }
                 }
@@ -277,18 +277,18 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                     return;
                 }
 
-                foreach (var i in data)
+                foreach (var pair in data)
                 {
-                    if (!string.IsNullOrWhiteSpace(i.Key) && i.Key != "current_state")
+                    if (!string.IsNullOrWhiteSpace(pair.Key) && pair.Key != "current_state")
                     {
-                        if (i.Key == Schedule?.Id)
+                        if (pair.Key == Schedule?.Id)
                         {
-                            if (i.Value == null) break;
+                            if (pair.Value == null) break;
 
-                            Schedule = JsonConvert.DeserializeObject<Schedule>(i.Value.ToString());
+                            Schedule = JsonConvert.DeserializeObject<Schedule>(pair.Value.ToString());
                             // The serialized schedule does not carry its key as Id, so it is
                             // restored from the dictionary key after deserializing.
-                            Schedule.Id = i.Key;
+                            Schedule.Id = pair.Key;
 
                             break;
                         }
@@ -310,9 +310,9 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
             if (_waitingFromThermostat)
             {
-                foreach(var i in data)
+                foreach(var pair in data)
                 {
-                    Log($"{i.Key} - {i.Value}");
+                    Log($"{pair.Key} - {pair.Value}");
                 }
 
                 if(IsLoading)

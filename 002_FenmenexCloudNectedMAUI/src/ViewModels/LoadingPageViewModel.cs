@@ -125,9 +125,9 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
             }
         }
 
-        private async Task WidgetInstallation_OnNavigationRequested(long moduleId)
+        private async Task WidgetInstallation_OnNavigationRequested(long installationId)
         {
-            var serverResponse = await _dataManager.GetInstallationAsync(moduleId);
+            var serverResponse = await _dataManager.GetInstallationAsync(installationId);
             if (serverResponse.IsSuccesful)
             {
                 // The thermostat tab is created only when the installation contains at least one

@@ -81,8 +81,8 @@ public class MainPageViewModel : ViewModelBase
         ConnectMqttCommand = new DelegateCommand(ConnectMqttAction);
         // Subscribe and publish are enabled only while MqttService.IsConnected is true. Their
         // enabled state updates only when RaiseCanExecuteChanged is called.
-        SubscribeMqttCommand = new DelegateCommand(SubscribeMqttAction, CanPerfermMqttActions);
-        PublishMqttMessageCommand = new DelegateCommand(PublishMqttMessageAction, CanPerfermMqttActions);
+        SubscribeMqttCommand = new DelegateCommand(SubscribeMqttAction, CanPerformMqttActions);
+        PublishMqttMessageCommand = new DelegateCommand(PublishMqttMessageAction, CanPerformMqttActions);
 
         MqttMessages = new ObservableCollection<string>();
     }
@@ -104,7 +104,7 @@ public class MainPageViewModel : ViewModelBase
             await MqttService.DisconnectAsync();
             await MqttService.ConnectAsync();
 
-            // CanPerfermMqttActions reads connection state that just changed, so all three
+            // CanPerformMqttActions reads connection state that just changed, so all three
             // commands are re-evaluated here.
             ConnectMqttCommand.RaiseCanExecuteChanged();
             SubscribeMqttCommand.RaiseCanExecuteChanged();
@@ -140,7 +140,7 @@ public class MainPageViewModel : ViewModelBase
         }, true);
     }
 
-    private bool CanPerfermMqttActions()
+    private bool CanPerformMqttActions()
     {
         return MqttService.IsConnected;
     }

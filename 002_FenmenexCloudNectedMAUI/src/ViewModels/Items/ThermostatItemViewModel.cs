@@ -150,8 +150,8 @@ public class ThermostatItemViewModel : FavoritableItemViewModel<ThermostatModule
     #region Constructor
 
     public ThermostatItemViewModel
-        (ThermostatModule item, INavigationService navigationService, IPageDialogService pageDialog, IDialogService dialogService, IDataManager data, IModuleStatusService statusService)
-        : base(item, pageDialog, dialogService, data)
+        (ThermostatModule item, INavigationService navigationService, IPageDialogService pageDialogService, IDialogService dialogService, IDataManager dataManager, IModuleStatusService statusService)
+        : base(item, pageDialogService, dialogService, dataManager)
     {
         Console.WriteLine("[ThermostatItemViewModel] New instance created");
 

@@ -65,10 +65,10 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels.TabbedChildViewModels
             IsActiveChanged -= CallLogPageViewModel_IsActiveChanged;
         }
 
-        private void DataManager_OnEventLogsChanged(long? arg1, long? arg2)
+        private void DataManager_OnEventLogsChanged(long? installationId, long? moduleId)
         {
             // Only the first argument is compared, so changes for other installations are ignored.
-            if (arg1 != Installation!.Id)
+            if (installationId != Installation!.Id)
                 return;
 
             UpdateData();
