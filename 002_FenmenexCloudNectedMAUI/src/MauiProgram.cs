@@ -258,9 +258,9 @@ namespace Fenmenex.CloudNected.MAUI
                 var pushToken = notificationType != NotificationType.Voip ? await notificationTokensService.GetTokenAsync(NotificationType.Push) : null;
                 var voipToken = notificationType != NotificationType.Push ? await notificationTokensService.GetTokenAsync(NotificationType.Voip) : null;
                 
-                var notificationSubcribeResult = await serverComm.SubscribeForNotificationsAsync(pushToken, voipToken);
+                var notificationSubscribeResult = await serverComm.SubscribeForNotificationsAsync(pushToken, voipToken);
 
-                System.Console.WriteLine($"App_{nameof(OnPlatformTokensChanged)}:\nIsSuccesful: {notificationSubcribeResult.IsSuccesful}\nErrorMessage: {notificationSubcribeResult.ErrorMessage}\nStatus: {notificationSubcribeResult.Status}");
+                System.Console.WriteLine($"App_{nameof(OnPlatformTokensChanged)}:\nIsSuccesful: {notificationSubscribeResult.IsSuccesful}\nErrorMessage: {notificationSubscribeResult.ErrorMessage}\nStatus: {notificationSubscribeResult.Status}");
             }
         }
 

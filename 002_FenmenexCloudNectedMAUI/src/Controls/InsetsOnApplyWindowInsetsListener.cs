@@ -18,13 +18,13 @@ public static class WindowInsetsExtensions
 {
     public static Thickness ToThickness(this AndroidX.Core.View.WindowInsetsCompat windowInsets)
     {
-        var b = windowInsets.GetInsets(AndroidX.Core.View.WindowInsetsCompat.Type.SystemBars());
+        var systemBarInsets = windowInsets.GetInsets(AndroidX.Core.View.WindowInsetsCompat.Type.SystemBars());
 
         return new Thickness(
-            left: b.Left / DeviceDisplay.MainDisplayInfo.Density,
-            top: b.Top / DeviceDisplay.MainDisplayInfo.Density,
-            right: b.Right / DeviceDisplay.MainDisplayInfo.Density,
-            bottom: b.Bottom / DeviceDisplay.MainDisplayInfo.Density);
+            left: systemBarInsets.Left / DeviceDisplay.MainDisplayInfo.Density,
+            top: systemBarInsets.Top / DeviceDisplay.MainDisplayInfo.Density,
+            right: systemBarInsets.Right / DeviceDisplay.MainDisplayInfo.Density,
+            bottom: systemBarInsets.Bottom / DeviceDisplay.MainDisplayInfo.Density);
     }
 }
 #endif

@@ -10,7 +10,7 @@ namespace Fenmenex.CloudNected.MAUI.Controls;
 
 public class TimeSlotsView : AbsoluteLayout
 {
-    private const int MAX = 86400;
+    private const int SECONDS_IN_DAY = 86400;
     private const double SECONDS_IN_HOUR = 3600d;
     private const double SECONDS_IN_MINUTE = 60d;
 
@@ -61,12 +61,12 @@ public class TimeSlotsView : AbsoluteLayout
                     var startPosition = Width / 24 * startTime.TotalHours;
                     // Seconds are ignored. For example, 06:00 to 08:30 gives 9000 / 86400 ≈ 0.104
                     // of the day, used as the proportional width.
-                    var proportion = ((endTime.Hours * SECONDS_IN_HOUR + endTime.Minutes * SECONDS_IN_MINUTE) - (startTime.Hours * SECONDS_IN_HOUR + startTime.Minutes * SECONDS_IN_MINUTE)) / (double)MAX;
-                    var temp = double.Parse(slot.ElementAtOrDefault(2), NumberStyles.Number, CultureInfo.InvariantCulture);
+                    var proportion = ((endTime.Hours * SECONDS_IN_HOUR + endTime.Minutes * SECONDS_IN_MINUTE) - (startTime.Hours * SECONDS_IN_HOUR + startTime.Minutes * SECONDS_IN_MINUTE)) / (double)SECONDS_IN_DAY;
+                    var temperature = double.Parse(slot.ElementAtOrDefault(2), NumberStyles.Number, CultureInfo.InvariantCulture);
                     var width = Width * proportion;
                     // The value is formatted in the current culture, so a decimal comma is turned
                     // into a dot.
-                    var tempText = $"{temp}°C".Replace(",", ".");
+                    var tempText = $"{temperature}°C".Replace(",", ".");
                     var textWidth = _textMeter.MeasureTextWidth(tempText, 13);
                     // The label is left empty when the slot is narrower than its text at size 13.
                     var text = width < textWidth ? null : tempText;
@@ -75,13 +75,13 @@ public class TimeSlotsView : AbsoluteLayout
                         Content = new Label()
                         {
                             Text = text,
-                            TextColor = ChooseTextColor(temp),
+                            TextColor = ChooseTextColor(temperature),
                             FontFamily = "PoppinsRegular",
                             FontSize = 13,
                             HorizontalOptions = LayoutOptions.Center,
                             VerticalOptions = LayoutOptions.Center,
                         },
-                        BackgroundColor = ChooseBackgroundColor(temp)
+                        BackgroundColor = ChooseBackgroundColor(temperature)
                     };
                     // Only X is absolute. Y, width and height are fractions of the layout.
                     this.AddWithBounds(slotContainer, new Rect(startPosition, 0, proportion, 1),

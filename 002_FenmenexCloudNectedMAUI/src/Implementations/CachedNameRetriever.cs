@@ -40,7 +40,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             try
             {
                 var barrel = Barrel.Current;
-                string vName = "";
+                string videoName = "";
                 foreach (var installation in installations)
                 {
                     var installationName = await customNameFunc(installation);
@@ -52,17 +52,17 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
                     {
                         // Names are cached under the button module's id: the linked video module's
                         // name and the installation name, kept with no expiry.
-                        if (module is ButtonModule bm)
+                        if (module is ButtonModule buttonModule)
                         {
-                            var videoModule = installation.Modules.FirstOrDefault(m => m.Id == bm.VideoModule);
+                            var videoModule = installation.Modules.FirstOrDefault(m => m.Id == buttonModule.VideoModule);
                             if (videoModule != null)
                             {
-                                vName = await customNameFunc(videoModule);
+                                videoName = await customNameFunc(videoModule);
                                 // Unlike the installation name, only null falls back here; an
                                 // empty custom name is cached as is.
-                                if (vName == null)
-                                    vName = videoModule.Name;
-                                barrel.Add(GetModuleLookupId(module.Id), vName, TimeSpan.MaxValue);
+                                if (videoName == null)
+                                    videoName = videoModule.Name;
+                                barrel.Add(GetModuleLookupId(module.Id), videoName, TimeSpan.MaxValue);
                                 barrel.Add(GetInstallationLookupId(module.Id), installationName, TimeSpan.MaxValue);
                             }
                         }

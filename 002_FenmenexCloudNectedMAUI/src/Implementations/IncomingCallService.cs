@@ -253,20 +253,20 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
                 // DestroyAsync, which requested the cancellation, is already cleaning up.
                 if (cancellationToken.IsCancellationRequested) return;
                 Console.WriteLine($"[IncomingCallService] Getting button module");
-                var buttonModule = await dataManager.GetModuleAsync(moduleId);
-                if (!buttonModule.IsSuccesful) throw new DataException("Can't find button module");
+                var buttonModuleResponse = await dataManager.GetModuleAsync(moduleId);
+                if (!buttonModuleResponse.IsSuccesful) throw new DataException("Can't find button module");
                 if (cancellationToken.IsCancellationRequested) return;
 
-                data.currentButtonModule = buttonModule.Value as ButtonModule;
+                data.currentButtonModule = buttonModuleResponse.Value as ButtonModule;
                 // A negative VideoModule means the button has no linked video module.
                 if (data.currentButtonModule!.VideoModule < 0) 
                     throw new DataException("Can't find button module");
 
                 Console.WriteLine($"[IncomingCallService] Getting video module");
-                var videoModule = await dataManager.GetModuleAsync(data.currentButtonModule.VideoModule);
-                if (!videoModule.IsSuccesful) throw new DataException("Can't find video module");
+                var videoModuleResponse = await dataManager.GetModuleAsync(data.currentButtonModule.VideoModule);
+                if (!videoModuleResponse.IsSuccesful) throw new DataException("Can't find video module");
                 if (cancellationToken.IsCancellationRequested) return;
-                data.currentVideoModule = videoModule.Value as VideoModule;
+                data.currentVideoModule = videoModuleResponse.Value as VideoModule;
 
                 Console.WriteLine($"[IncomingCallService] Getting sip data");
                 var sipDataResult = await dataManager.GetSipDataAsync(data.currentVideoModule!.IdPbx);

@@ -40,13 +40,13 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         /// </summary>
         void RegisterViewModel<ItemType, VMType>(Func<ItemType, bool>? validationFunction = null)
         {
-            Type k = typeof(ItemType);
-            if(!registry.ContainsKey(k))
+            Type itemType = typeof(ItemType);
+            if(!registry.ContainsKey(itemType))
             {
-                registry.Add(k, new Dictionary<Func<object, bool>, Type>());
+                registry.Add(itemType, new Dictionary<Func<object, bool>, Type>());
             }
 
-            Func<object, bool> v = (o) => 
+            Func<object, bool> rule = (o) => 
             {
                 if (o is ItemType)
                 {
@@ -58,7 +58,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
             // Each call makes a new delegate, so registering the same pair twice adds a second
             // rule instead of replacing the first.
-            registry[k][v] = typeof(VMType);
+            registry[itemType][rule] = typeof(VMType);
         }
 
         /// <summary>
@@ -72,32 +72,32 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
             // Only the first public constructor is used, so a view model should declare exactly
             // one.
-            ConstructorInfo ci = type.GetConstructors()[0];
-            ParameterInfo[] pis = ci.GetParameters();
+            ConstructorInfo constructor = type.GetConstructors()[0];
+            ParameterInfo[] parameters = constructor.GetParameters();
 
-            object[] args = new object[pis.Length];
+            object[] args = new object[parameters.Length];
             var itemType = item.GetType();
-            for (int i = 0; i < pis.Length; i++)
+            for (int i = 0; i < parameters.Length; i++)
             {
                 // The item fills any parameter of its own type or a base class of it. The
                 // navigation service fills its parameter only when one is passed, and every other
                 // parameter is resolved from the container.
-                if (pis[i].ParameterType == itemType || itemType.IsSubclassOf(pis[i].ParameterType))
+                if (parameters[i].ParameterType == itemType || itemType.IsSubclassOf(parameters[i].ParameterType))
                 {
                     args[i] = item;
                     continue;
                 }
 
-                if (navigationService != null && pis[i].ParameterType == typeof(INavigationService))
+                if (navigationService != null && parameters[i].ParameterType == typeof(INavigationService))
                 {
                     args[i] = navigationService;
                     continue;
                 }
 
-                args[i] = ContainerLocator.Container.Resolve(pis[i].ParameterType);
+                args[i] = ContainerLocator.Container.Resolve(parameters[i].ParameterType);
             }
 
-            return ci.Invoke(args) as ItemViewModelBase;
+            return constructor.Invoke(args) as ItemViewModelBase;
         }
 
         /// <summary>
@@ -106,11 +106,11 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         /// </summary>
         Type? GetViewModelType(object item)
         {
-            //Get the type's view models
-            var vms = registry[item.GetType()];
+            //Get the type's rules
+            var rules = registry[item.GetType()];
 
-            //Loop through all view models
-            foreach (var rule in vms)
+            //Loop through all rules
+            foreach (var rule in rules)
             {
                 //if rule validation passes
                 if (rule.Key(item))

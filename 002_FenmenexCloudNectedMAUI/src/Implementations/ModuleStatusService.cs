@@ -28,38 +28,38 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
             string key = GetKey(device, module);
 
-            if (!lastKnownsValues.ContainsKey(key))
+            if (!lastKnownValues.ContainsKey(key))
             {
-                lastKnownsValues.Add(key, new Dictionary<string, object>());
+                lastKnownValues.Add(key, new Dictionary<string, object>());
             }
 
             foreach (var kvp in values)
             {
-                lastKnownsValues[key][kvp.Key] = kvp.Value;
+                lastKnownValues[key][kvp.Key] = kvp.Value;
             }
         }
 
         private Dictionary<string, object>? GetCachedData(string device, string module)
         {
             string key = GetKey(device, module);
-            if (!lastKnownsValues.ContainsKey(key))
+            if (!lastKnownValues.ContainsKey(key))
             {
                 return null;
             }
 
-            return lastKnownsValues[key];
+            return lastKnownValues[key];
         }
 
         private void RemoveCacheData(string device, string module)
         
         {
             string key = GetKey(device, module);
-            if (!lastKnownsValues.ContainsKey(key))
+            if (!lastKnownValues.ContainsKey(key))
             {
                 return;
             }
 
-            lastKnownsValues.Remove(key);
+            lastKnownValues.Remove(key);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         /// </summary>
         public void ClearCacheData()
         {
-            lastKnownsValues.Clear();
+            lastKnownValues.Clear();
             ClearAllGetRequests();
         }
         public void ResetConnection()
@@ -91,7 +91,7 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
         Dictionary<string, TaskCompletionSource<Dictionary<string, object>?>> currentGetTCS = new Dictionary<string, TaskCompletionSource<Dictionary<string, object>?>>();
         Dictionary<string, TaskCompletionSource<bool>> currentSubscriptionTCS = new Dictionary<string, TaskCompletionSource<bool>>();
-        Dictionary<string, Dictionary<string, object>> lastKnownsValues = new Dictionary<string, Dictionary<string, object>>();
+        Dictionary<string, Dictionary<string, object>> lastKnownValues = new Dictionary<string, Dictionary<string, object>>();
 
         object _connectionLock = new object();
         Task<bool>? currentConnectionTask;
@@ -134,22 +134,22 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             ParseTopic(topic, out string device, out string module, out TopicType type);
 
             //Save the data to last known values
-            var trimestampedReported = messageContent?.GetTimestampedReported();
+            var timestampedReported = messageContent?.GetTimestampedReported();
             // Every received message updates the cache, whatever its topic type.
-            AddCacheData(device, module, trimestampedReported);
+            AddCacheData(device, module, timestampedReported);
 
             //If get accepted, report as get (if any)
             if (type == TopicType.GetAccepted)
             {
                 System.Console.WriteLine($"[ModuleStatusService] MqttService_OnMessageReceived({topic}) Received new get message.");
-                EndGet(device, module, trimestampedReported);
+                EndGet(device, module, timestampedReported);
             }
 
             //If update accepted, check if any need reporting
             else if (type == TopicType.UpdateAccepted)
             {
                 System.Console.WriteLine($"[ModuleStatusService] MqttService_OnMessageReceived({topic}) Received new update message.");
-                ReportData(device, module, trimestampedReported);
+                ReportData(device, module, timestampedReported);
             }
         }
         /// <summary>
@@ -191,14 +191,14 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
         private void ClearAllGetRequests()
         {
-            Dictionary<string, object> tempData = new Dictionary<string, object>();
+            Dictionary<string, object> emptyResult = new Dictionary<string, object>();
             foreach(var kvp in currentGetTCS)
             {
                 if (kvp.Value.Task.IsCompleted) { continue; }
                 System.Console.WriteLine($"[ModuleStatusService] Clearing get request for: {kvp.Key}");
                 // TrySetResult is used because another path may complete the task at the same
                 // moment.
-                kvp.Value.TrySetResult(tempData);
+                kvp.Value.TrySetResult(emptyResult);
             }
         }
 
@@ -404,9 +404,9 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             if (!this.IsConnected)
             {
-                var result = await ConnectAsync();
-                Console.WriteLine($"PublishAsync Reconnection result -> {result}");
-                if (result == false)
+                var connectResult = await ConnectAsync();
+                Console.WriteLine($"PublishAsync Reconnection result -> {connectResult}");
+                if (connectResult == false)
                 {
                     return new ServerResponse(ServerResponse.ResponseStatus.NetworkError, "Unable to connect MQTT");
                 }
@@ -420,8 +420,8 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             
             System.Console.WriteLine($"Publishing to {device}:{module} ->\n{message}");
 
-            var result2 = await mqttService.PublishAsync(GetTopic(device, module, TopicType.UpdatePublish), message);
-            if (!result2)
+            var publishResult = await mqttService.PublishAsync(GetTopic(device, module, TopicType.UpdatePublish), message);
+            if (!publishResult)
             {
                 return new ServerResponse(ServerResponse.ResponseStatus.NetworkError, "Unable to publish to MQTT");
             }
@@ -564,14 +564,14 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             topic = topic.Replace("/shadow", "");
             topic = topic.Replace("/name", "");
 
-            var tempSplit = topic.Split('/');
-            device = tempSplit[0];
+            var segments = topic.Split('/');
+            device = segments[0];
 
             int topicTypeStartIndex = 1;
-            if (tempSplit[1].Contains("-"))
+            if (segments[1].Contains("-"))
             {
                 topicTypeStartIndex = 2;
-                module = tempSplit[1];
+                module = segments[1];
             }
             else
             {
@@ -580,9 +580,9 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
 
 
             string qualifier = "";
-            for (int i = topicTypeStartIndex; i < tempSplit.Length; i++)
+            for (int i = topicTypeStartIndex; i < segments.Length; i++)
             {
-                qualifier += tempSplit[i] + "/";
+                qualifier += segments[i] + "/";
             }
             qualifier = qualifier.TrimEnd('/');
 

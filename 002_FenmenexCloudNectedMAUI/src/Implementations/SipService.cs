@@ -134,10 +134,10 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             // Dictionary order decides which pending server takes the failure; with two servers
             // pending, the result may belong to either of them.
-            var v = this.registerTCSs.Select(kv => kv.Value).FirstOrDefault(x => !x!.Task.IsCompleted);
-            if (v is null)
+            var pendingRegistration = this.registerTCSs.Select(kv => kv.Value).FirstOrDefault(x => !x!.Task.IsCompleted);
+            if (pendingRegistration is null)
                 return;
-            v.SetResult(false);
+            pendingRegistration.SetResult(false);
             // Clearing the map makes a retrying DoRegisterAsync create a new source and call
             // Register again; without it the retry would await the same failed task.
             this.registerTCSs.Clear();
@@ -151,10 +151,10 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             // Unlike failure, success leaves the entry in place, so later calls for the same IdPbx
             // find a completed true task and skip Register.
-            var v = this.registerTCSs.Select(kv => kv.Value).FirstOrDefault(x => !x!.Task.IsCompleted);
-            if (v is null)
+            var pendingRegistration = this.registerTCSs.Select(kv => kv.Value).FirstOrDefault(x => !x!.Task.IsCompleted);
+            if (pendingRegistration is null)
                 return;
-            v.SetResult(true);
+            pendingRegistration.SetResult(true);
         }
 
 

@@ -47,11 +47,11 @@ namespace Fenmenex.CloudNected.MAUI.ServerComm
         #endregion Identity
 
         #region cancellazione account
-        private const string DeleAccountPageBse = "https://service.example/sites/all/modules/vendor/lib/delete_tenant.php?email=";
+        private const string DeleteAccountPageBase = "https://service.example/sites/all/modules/vendor/lib/delete_tenant.php?email=";
 
         public static string DeleteAccountPage(string email)
         {
-            return DeleAccountPageBse + HttpUtility.UrlEncode(email);
+            return DeleteAccountPageBase + HttpUtility.UrlEncode(email);
         }
         #endregion cancellazione account
     }

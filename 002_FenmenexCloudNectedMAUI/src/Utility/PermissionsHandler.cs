@@ -40,9 +40,9 @@ namespace Fenmenex.CloudNected.MAUI.Utility
 			{
 				// The explanation dialog is shown on Android only, before the first request for
 				// that permission.
-				var showRational = Device.RuntimePlatform == Device.Android ? await ShouldShowRationaleAsync<T>() : false;
+				var showRationale = Device.RuntimePlatform == Device.Android ? await ShouldShowRationaleAsync<T>() : false;
 
-				if (showRational)
+				if (showRationale)
 				{
 					var dialogService = Prism.Ioc.ContainerLocator.Current.Resolve<IPageDialogService>();
 					if (dialogService != null)

@@ -36,13 +36,13 @@ public static class PhotoHandler
             if ((place == "Camera") && MediaGallery.CheckCapturePhotoSupport())
             {
                 var photo = await MediaGallery.CapturePhotoAsync();
-                return await LoadPhotoAsync(photo);
+                return await SaveResizedPhotoAsync(photo);
             }
             else if (place == "Gallery")
             {
                 var photo =  await MediaGallery.PickAsync(1, MediaFileType.Image);
                 // The gallery picker is limited to one image; only the first file is used.
-                return await LoadPhotoAsync(photo.Files.FirstOrDefault());                
+                return await SaveResizedPhotoAsync(photo.Files.FirstOrDefault());                
             }
 
             return null;
@@ -75,7 +75,7 @@ public static class PhotoHandler
     /// Saves the photo under a new GUID name in Documents/photos, creating the folder if needed,
     /// after resizing it through IImageResizer with size 1024.
     /// </summary>
-    private async static Task<string?> LoadPhotoAsync(IMediaFile photo)
+    private async static Task<string?> SaveResizedPhotoAsync(IMediaFile photo)
     {
         if (photo == null)
         {

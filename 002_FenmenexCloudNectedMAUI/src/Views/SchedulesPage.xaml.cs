@@ -5,7 +5,7 @@ namespace Fenmenex.CloudNected.MAUI.Views;
 
 public partial class SchedulesPage : CustomContentPage
 {
-  private SwipeView _swipeView;
+  private SwipeView _lastSwipedView;
   
   public SchedulesPage()
   {
@@ -15,14 +15,14 @@ public partial class SchedulesPage : CustomContentPage
   private void SwipeView_SwipeStarted(object sender, SwipeStartedEventArgs e)
   {
     // A swipe on another row closes the last swiped one, so at most one row stays open.
-    if (_swipeView != (SwipeView)sender)
-      _swipeView?.Close(true);
+    if (_lastSwipedView != (SwipeView)sender)
+      _lastSwipedView?.Close(true);
   }
 
   private void SwipeView_SwipeEnded(object sender, SwipeEndedEventArgs e)
   {
     // Remembered for the check in SwipeView_SwipeStarted.
-    _swipeView = (SwipeView)sender;
+    _lastSwipedView = (SwipeView)sender;
   }
 
   private void ListView_OnItemTapped(object sender, ItemTappedEventArgs e)

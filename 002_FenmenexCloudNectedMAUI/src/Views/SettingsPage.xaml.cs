@@ -26,11 +26,11 @@ namespace Fenmenex.CloudNected.MAUI.Views
                 viewModel != null)
             {
                 _viewModel = viewModel;
-                _viewModel.PropertyChanged += PgSettings_PropertyChanged;
+                _viewModel.PropertyChanged += ViewModel_PropertyChanged;
             }
         }
 
-        private void PgSettings_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == nameof(_viewModel.AgcOn))
             {

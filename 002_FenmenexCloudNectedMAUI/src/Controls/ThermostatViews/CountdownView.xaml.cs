@@ -76,7 +76,7 @@ public partial class CountdownView : ContentView
 
         var cancelBorder = CreateRoundBorder(LayoutOptions.Start, false);
         var cancelTap = new TapGestureRecognizer();
-        cancelTap.Tapped += TemperatureMode;
+        cancelTap.Tapped += OnCancelTapped;
         cancelBorder.GestureRecognizers.Add(cancelTap);
         cancelBorder.Content = new CachedImage { Source = "rejected_call_icon", HeightRequest = 30, WidthRequest = 30 };
         buttonsGrid.Children.Add(cancelBorder);
@@ -85,7 +85,7 @@ public partial class CountdownView : ContentView
         Grid.SetColumn(acceptBorder, 1);
         acceptBorder.SetBinding(TouchEffect.CommandProperty, "RequireChangeCountdownCommand");
         var acceptTap = new TapGestureRecognizer();
-        acceptTap.Tapped += MainView;
+        acceptTap.Tapped += OnAcceptTapped;
         acceptBorder.GestureRecognizers.Add(acceptTap);
         acceptBorder.Content = new CachedImage { Source = "wizard_accept_icon", HeightRequest = 25, WidthRequest = 25 };
         buttonsGrid.Children.Add(acceptBorder);
@@ -228,7 +228,7 @@ public partial class CountdownView : ContentView
     /// <summary>
     /// Cancel: back to the mode choice without changing anything.
     /// </summary>
-    private void TemperatureMode(object sender, EventArgs e)
+    private void OnCancelTapped(object sender, EventArgs e)
     {
         _container?.ChangeChild(typeof(ModeView));
     }
@@ -236,7 +236,7 @@ public partial class CountdownView : ContentView
     /// <summary>
     /// Accept: the button's TouchEffect command sends the countdown; the container goes back to the main view.
     /// </summary>
-    private void MainView(object sender, EventArgs e)
+    private void OnAcceptTapped(object sender, EventArgs e)
     {
         _container?.ChangeChild(typeof(MainView));
     }
