@@ -84,9 +84,9 @@ namespace Fenmenex.CloudNected.MAUI
                 var notificationManager = NotificationManager.FromContext(Current);
                 try
                 {
-                    var m = notificationManager.Class.GetMethod("canUseFullScreenIntent");
-                    var r = m.Invoke(notificationManager);
-                    return (bool)r;
+                    var canUseFullScreenIntentMethod = notificationManager.Class.GetMethod("canUseFullScreenIntent");
+                    var result = canUseFullScreenIntentMethod.Invoke(notificationManager);
+                    return (bool)result;
                 }
                 catch (Java.Lang.NoSuchMethodException ex)
                 {

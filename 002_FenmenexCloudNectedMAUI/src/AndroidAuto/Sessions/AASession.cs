@@ -9,7 +9,7 @@ public class AASession : AndroidX.Car.App.Session
     /// <summary>
     /// Every new session starts on the menu screen.
     /// </summary>
-    public override AndroidX.Car.App.Screen OnCreateScreen(Intent p0)
+    public override AndroidX.Car.App.Screen OnCreateScreen(Intent intent)
     {
         return new AAScreenMenu(CarContext);
     }

@@ -19,7 +19,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
         protected override void ConnectHandler(object platformView)
         {
             // dp to px: 52 at density 2.0 gives 104.
-            int GetSize(int px) => (int)(px * Microsoft.Maui.Devices.DeviceDisplay.MainDisplayInfo.Density);
+            int GetSize(int dp) => (int)(dp * Microsoft.Maui.Devices.DeviceDisplay.MainDisplayInfo.Density);
 
             base.ConnectHandler(platformView);
 
@@ -63,9 +63,9 @@ namespace Fenmenex.CloudNected.MAUI.Droid.CustomRenderers
         /// <summary>
         /// Same dp-to-px conversion as GetSize in ConnectHandler.
         /// </summary>
-        internal static int ToPixels(int px)
+        internal static int ToPixels(int dp)
         {
-            return (int)(px * Microsoft.Maui.Devices.DeviceDisplay.MainDisplayInfo.Density);
+            return (int)(dp * Microsoft.Maui.Devices.DeviceDisplay.MainDisplayInfo.Density);
         }
 
         internal static ImageView GetFirstImageView(ViewGroup vg)

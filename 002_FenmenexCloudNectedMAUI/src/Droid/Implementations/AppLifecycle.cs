@@ -29,7 +29,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         /// A proximity wake lock turns the screen off while the phone is held to the ear during a
         /// call.
         /// </summary>
-        private PowerManager.WakeLock wl = (Android.App.Application.Context.GetSystemService(Context.PowerService) as PowerManager)?.NewWakeLock(WakeLockFlags.ProximityScreenOff , "actCall");
+        private PowerManager.WakeLock proximityWakeLock = (Android.App.Application.Context.GetSystemService(Context.PowerService) as PowerManager)?.NewWakeLock(WakeLockFlags.ProximityScreenOff , "actCall");
         public bool IsSleeping { get; protected set; }
         public event Action OnAppSleep;
         public event Action OnAppResume;
@@ -158,7 +158,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 
             // Checking IsHeld keeps acquire and release balanced when calling state is entered or
             // exited repeatedly.
-            if (!wl.IsHeld) wl.Acquire();
+            if (!proximityWakeLock.IsHeld) proximityWakeLock.Acquire();
             RegisterProximity(true);
         }
         public void ExitCallingState(string id)
@@ -168,7 +168,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
                 MainActivity.Current?.SetShowWhenLocked(false);
                 MainActivity.Current?.SetTurnScreenOn(false);
             }
-            if (wl.IsHeld) wl.Release();
+            if (proximityWakeLock.IsHeld) proximityWakeLock.Release();
             RegisterProximity(false);
         }
 

@@ -15,15 +15,15 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
     {
         public async Task<byte[]> ResizeImage(IMediaFile mediaFile, int maxSize)
         {
-            byte[] resizedImageData = null;
+            byte[] imageData = null;
             using (Stream stream = await mediaFile.OpenReadAsync())
             {
-                resizedImageData = FFImageLoading.StreamExtensions.ToByteArray(stream);
+                imageData = FFImageLoading.StreamExtensions.ToByteArray(stream);
             }
 
             // The whole file is decoded at full size before scaling. Very large photos can
             // therefore exhaust memory here.
-            var originalImage = BitmapFactory.DecodeByteArray(resizedImageData, 0, resizedImageData.Length);
+            var originalImage = BitmapFactory.DecodeByteArray(imageData, 0, imageData.Length);
             int width = originalImage.Width;
             int height = originalImage.Height;
 
@@ -33,29 +33,29 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
             // orientation included.
             float ratio = (float)maxSize / sizeMax;
             if (ratio >= 1)
-                return resizedImageData;
+                return imageData;
 
             float newWidth = width * ratio;
             float newHeight = height * ratio;
             Bitmap resizedImage = Bitmap.CreateScaledBitmap(originalImage, (int)newWidth, (int)newHeight, false);
 
-            using Stream stream2 = await mediaFile.OpenReadAsync();
+            using Stream exifStream = await mediaFile.OpenReadAsync();
 
             using (var ms = new MemoryStream())
             {
-                resizedImage = changeOrientation(stream2, resizedImage);
+                resizedImage = ApplyExifOrientation(exifStream, resizedImage);
                 // The output is always JPEG at quality 85 and has no EXIF data. That is why the
                 // rotation must be applied to the pixels.
                 resizedImage.Compress(Bitmap.CompressFormat.Jpeg, 85, ms);
-                resizedImageData = ms.ToArray();
-                return resizedImageData;
+                imageData = ms.ToArray();
+                return imageData;
             }
         }
 
-        private static Bitmap changeOrientation(Stream stream, Bitmap bitmap)
+        private static Bitmap ApplyExifOrientation(Stream stream, Bitmap bitmap)
         {
-            var ei = new Android.Media.ExifInterface(stream);
-            var orientation = ei.GetAttributeInt(Android.Media.ExifInterface.TagOrientation, (int)Android.Media.Orientation.Undefined);
+            var exif = new Android.Media.ExifInterface(stream);
+            var orientation = exif.GetAttributeInt(Android.Media.ExifInterface.TagOrientation, (int)Android.Media.Orientation.Undefined);
 
             Matrix matrix = new Matrix();
             // EXIF orientation values 2 to 8 each map to a flip, a rotation or both. Value 1,

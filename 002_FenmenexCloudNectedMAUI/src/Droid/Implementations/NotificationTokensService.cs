@@ -28,8 +28,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         {
             // The Firebase task yields a Java object, so it is cast to a Java string before
             // converting.
-            var t = await FirebaseMessaging.Instance.GetToken();
-            return t.JavaCast<Java.Lang.String>().ToString();
+            var token = await FirebaseMessaging.Instance.GetToken();
+            return token.JavaCast<Java.Lang.String>().ToString();
         }
 
     }

@@ -223,12 +223,12 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 
 		private void setViewZOrder(Microsoft.Maui.Controls.ContentView view, bool onTop)
 		{
-            var localContent = (NativeViewWrapper) view.Content;
-            var localType = localContent.NativeView.GetType();
+            var content = (NativeViewWrapper) view.Content;
+            var nativeViewType = content.NativeView.GetType();
             // Views that are not SurfaceViews are skipped silently.
-            if (typeof(Android.Views.SurfaceView).IsAssignableFrom(localType))
+            if (typeof(Android.Views.SurfaceView).IsAssignableFrom(nativeViewType))
             {
-                var surface = (Android.Views.SurfaceView)localContent.NativeView;
+                var surface = (Android.Views.SurfaceView)content.NativeView;
                 surface.SetZOrderOnTop(onTop);
                 surface.SetZOrderMediaOverlay(onTop);
             }
@@ -507,9 +507,9 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 		{
 		}
 
-		public void OnCallError(string p0, int p1, string p2)
+		public void OnCallError(string callNumber, int statusCode, string statusText)
 		{
-            OnCallFailed?.Invoke(this, p0);
+            OnCallFailed?.Invoke(this, callNumber);
 		}
 
         #region Boilerplate

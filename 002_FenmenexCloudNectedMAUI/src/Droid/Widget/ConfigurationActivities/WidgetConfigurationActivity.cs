@@ -55,11 +55,11 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
         public async Task PopulateActivity()
         {
             var result = await ContainerLocator.Container.Resolve<IDataManager>().GetFavoritesAsync();
-            var cachedResult = result.Value;
+            var favorites = result.Value;
 
             // A failed request, a null result and an empty result all show the no-data text and
             // leave the result Canceled.
-            if (!result.IsSuccesful || cachedResult == null || cachedResult.Count == 0)
+            if (!result.IsSuccesful || favorites == null || favorites.Count == 0)
             {
                 this.FindViewById(Resource.Id.favourites_widget_configuration_list).Visibility = Android.Views.ViewStates.Invisible;
                 this.FindViewById(Resource.Id.favourite_widget_configuration_no_data_text).Visibility = Android.Views.ViewStates.Visible;
@@ -71,7 +71,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
             // and that name gives the children. Add throws on a repeated name.
             Dictionary<string, List<NativeFavoriteItemWrapper>> nativeFavorites = new Dictionary<string, List<NativeFavoriteItemWrapper>>();
 
-            foreach (var favorite in cachedResult)
+            foreach (var favorite in favorites)
             {
                 var favoriteItems = new List<NativeFavoriteItemWrapper>();
 

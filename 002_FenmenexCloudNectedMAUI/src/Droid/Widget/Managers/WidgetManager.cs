@@ -59,8 +59,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Managers
             if (intent.Action != ACTION_WIDGET_CLICKED) {
                 return Task.CompletedTask;
             }
-            AppWidgetManager awm = AppWidgetManager.GetInstance(context);
-            return UpdateWidget(context, awm, appWidgetId, true);
+            AppWidgetManager appWidgetManager = AppWidgetManager.GetInstance(context);
+            return UpdateWidget(context, appWidgetManager, appWidgetId, true);
         }
         public Task OnUpdate(Context context, AppWidgetManager appWidgetManager, int[] appWidgetIds) {
             System.Console.WriteLine($"{nameof(WidgetManager)}: {nameof(OnUpdate)}");
@@ -216,8 +216,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Managers
         private void OnTimerElapsed(Context context, AppWidgetManager appWidgetManager, int appWidgetId) {
             // ComponentName needs the Java class name of the provider. The widget may have been
             // removed during the countdown, so its id is checked first.
-            int[] isAppWidget = appWidgetManager.GetAppWidgetIds(new ComponentName(context, Class.FromType(typeof(WidgetProvider)).Name));
-            if (isAppWidget.Contains(appWidgetId)) {
+            int[] placedWidgetIds = appWidgetManager.GetAppWidgetIds(new ComponentName(context, Class.FromType(typeof(WidgetProvider)).Name));
+            if (placedWidgetIds.Contains(appWidgetId)) {
                 // Only a widget that is still armed is reset; the write disarms it before the
                 // redraw.
                 if (NativeLocalDataManager.Instance.ReadWidgetTap(context, appWidgetId)) {

@@ -58,15 +58,15 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.Implementations.ItemControllers
             // Two reads are made, device-wide then module-specific; the second is applied last, so
             // its keys override the first. A failed read is logged and skipped, leaving earlier
             // values.
-            var response = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic);
-            if (response.IsSuccesful)
-                UpdateStatus(response.Value);
-            Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {response.IsSuccesful}_{response.ErrorMessage}");
+            var deviceResponse = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic);
+            if (deviceResponse.IsSuccesful)
+                UpdateStatus(deviceResponse.Value);
+            Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {deviceResponse.IsSuccesful}_{deviceResponse.ErrorMessage}");
 
-            var response2 = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic, _statusService.GetModuleString(Item));
-            if (response2.IsSuccesful)
-                UpdateStatus(response2.Value);
-            Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {response2.IsSuccesful}_{response2.ErrorMessage}");
+            var moduleResponse = await _statusService.GetUncachedStatusAsync(Item.DeviceTopic, _statusService.GetModuleString(Item));
+            if (moduleResponse.IsSuccesful)
+                UpdateStatus(moduleResponse.Value);
+            Console.WriteLine($"{nameof(AndroidThermostatItemController)}: {nameof(Initialize)} => {moduleResponse.IsSuccesful}_{moduleResponse.ErrorMessage}");
         }
 
         private void UpdateStatus(Dictionary<string, object> data)
