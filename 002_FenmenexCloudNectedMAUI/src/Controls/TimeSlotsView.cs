@@ -61,7 +61,7 @@ public class TimeSlotsView : AbsoluteLayout
                     var startPosition = Width / 24 * startTime.TotalHours;
                     // Seconds are ignored. For example, 06:00 to 08:30 gives 9000 / 86400 ≈ 0.104
                     // of the day, used as the proportional width.
-                    var proportion = ((endTime.Hours * SECONDS_IN_HOUR + endTime.Minutes * SECONDS_IN_MINUTE) - (startTime.Hours * SECONDS_IN_HOUR + startTime.Minutes * SECONDS_IN_MINUTE)) / (double)SECONDS_IN_DAY;
+                    var proportion = ((endTime.Hours * SECONDS_IN_HOUR + endTime.Minutes * SECONDS_IN_MINUTE) - (startTime.Hours * SECONDS_IN_HOUR + startTime.Minutes * SECONDS_IN_MINUTE)) / SECONDS_IN_DAY;
                     var temperature = double.Parse(slot.ElementAtOrDefault(2), NumberStyles.Number, CultureInfo.InvariantCulture);
                     var width = Width * proportion;
                     // The value is formatted in the current culture, so a decimal comma is turned

@@ -476,15 +476,12 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         {
             Console.WriteLine($"[MQTT] Current Subscriptions count: {currentSubscriptions.Count} of {CONNECTIONS_LIMIT}");
 
-            // With fewer than 49 tracked topics nothing is done. Above that, only the list of
-            // unneeded topics is computed.
+            // With fewer than 49 tracked topics nothing is done. Above that, it only logs.
             if (currentSubscriptions.Count < CONNECTIONS_LIMIT) {
                 return;
             }
 
             Console.WriteLine($"[MQTT] Current Subscriptions clening up: {currentSubscriptions.Count < CONNECTIONS_LIMIT}");
-
-            var tempList = currentSubscriptions.Where(s => IsTopicNeeded(s) == false).ToArray();
         }
 
         public void Unsubscribe(string device, ModuleStatusHandler handler)

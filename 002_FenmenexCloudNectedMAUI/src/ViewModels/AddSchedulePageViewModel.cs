@@ -53,13 +53,13 @@ public class AddSchedulePageViewModel : PublisherViewModel {
                 Random random = new();
                 // First publish sends no data; the second carries the new schedule under a random
                 // numeric key from 100000000 up to 2000000000.
-                await LoadUntillData(new Action(() => {
+                await LoadUntillData(() => {
                     _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), null);
                     _statusService.PublishAsync(_module.DeviceTopic, _statusService.GetModuleString(_module), new Dictionary<string, object>()
                     {
                         {$"{random.Next(100000000,2000000000)}", new Schedule() { Name = ScheduleName } },
                     });
-                }));
+                });
                 // Navigation is not awaited, so IsBusy is cleared while the page is still closing.
                 NavigationService.GoBackAsync();
             }

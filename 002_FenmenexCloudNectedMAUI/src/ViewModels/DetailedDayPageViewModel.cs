@@ -111,7 +111,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
             {
                 _moduleId = moduleId;
 
-                var resp = await _dataManager.GetModuleAsync(_moduleId!, false);
+                var resp = await _dataManager.GetModuleAsync(_moduleId, false);
                 // The module is stored and subscribed only when the request succeeds.
                 if (resp.IsSuccesful)
                 {

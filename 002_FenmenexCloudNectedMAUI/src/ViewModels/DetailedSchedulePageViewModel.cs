@@ -118,10 +118,8 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
                 IsBusy = true;
 
                 // Name input is capped at 32 characters and prefilled with the current name.
-                string? s = await PageDialogService.DisplayPromptAsync(Localization.EDIT, Localization.EDIT_NAME, "OK", "Cancel",
+                string? title = await PageDialogService.DisplayPromptAsync(Localization.EDIT, Localization.EDIT_NAME, "OK", "Cancel",
                     null, 32, KeyboardType.Default, Schedule.Name);
-
-                string title = s;
 
                 // Empty, whitespace or cancelled input publishes nothing.
                 if (!string.IsNullOrWhiteSpace(title))

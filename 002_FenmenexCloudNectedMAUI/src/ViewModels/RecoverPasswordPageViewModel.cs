@@ -53,7 +53,7 @@ public class RecoverPasswordPageViewModel : ViewModelBase
                 // The MailAddress constructor serves only as a format check. It throws on a null,
                 // empty or malformed address, and the catch turns that into the email alert. Any
                 // other exception in this block takes the same path.
-                MailAddress mail = new MailAddress(Email);
+                _ = new MailAddress(Email);
                 IsEmailError = false;
 
                 // The email is sent as entered. The parsed address is not used.
@@ -110,7 +110,7 @@ public class RecoverPasswordPageViewModel : ViewModelBase
     {
         try
         {
-            MailAddress mail = new MailAddress(Email);
+            _ = new MailAddress(Email);
             IsEmailError = false;
         }
         catch

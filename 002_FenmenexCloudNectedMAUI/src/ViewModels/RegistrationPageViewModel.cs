@@ -114,7 +114,7 @@ public class RegistrationPageViewModel : ViewModelBase
     {
         try
         {
-            MailAddress mail = new MailAddress(Email);
+            _ = new MailAddress(Email);
             IsEmailError = false;
         }
         catch
@@ -210,7 +210,7 @@ public class RegistrationPageViewModel : ViewModelBase
     {
         try
         {
-            MailAddress mail = new MailAddress(Email);
+            _ = new MailAddress(Email);
             IsEmailError = false;
         }
         catch

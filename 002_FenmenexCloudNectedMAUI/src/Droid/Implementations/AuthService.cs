@@ -127,9 +127,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
 
             var totalDuration = token.ValidTo.Subtract(token.IssuedAt);
             var residualDuration = token.ValidTo.Subtract(DateTime.UtcNow);
-            bool shouldRefresh = residualDuration.TotalSeconds / totalDuration.TotalSeconds < 0.25;
-
-            return shouldRefresh;
+            return residualDuration.TotalSeconds / totalDuration.TotalSeconds < 0.25;
         }
 
         public async Task<BrowserResultType> LogoutAsync()

@@ -47,8 +47,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
                 // The output is always JPEG at quality 85 and has no EXIF data. That is why the
                 // rotation must be applied to the pixels.
                 resizedImage.Compress(Bitmap.CompressFormat.Jpeg, 85, ms);
-                imageData = ms.ToArray();
-                return imageData;
+                return ms.ToArray();
             }
         }
 

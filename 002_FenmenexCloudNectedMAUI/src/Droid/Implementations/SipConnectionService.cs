@@ -248,11 +248,11 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
             RalvotraPhoneCfg.SetLogLevel(1, false);
 
             // Higher numbers win: PCMU before PCMA for audio, H.263-1998 before H.264 for video.
-            cfg.SetCodecPriority(Codec.Pcmu, (short)250);
-            cfg.SetCodecPriority(Codec.Pcma, (short)240);
+            cfg.SetCodecPriority(Codec.Pcmu, 250);
+            cfg.SetCodecPriority(Codec.Pcma, 240);
 
-            cfg.SetCodecPriority(Codec.H2631998, (short)180);
-            cfg.SetCodecPriority(Codec.H264, (short)170);
+            cfg.SetCodecPriority(Codec.H2631998, 180);
+            cfg.SetCodecPriority(Codec.H264, 170);
 
 
             cfg.LicenseUserId = LicenseInfo.licenseUserId;

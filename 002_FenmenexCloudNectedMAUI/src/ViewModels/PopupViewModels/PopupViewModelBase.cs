@@ -32,7 +32,7 @@ public class PopupViewModelBase : PopupViewModel<Dictionary<string, object>?>
         {
             Buttons = buttons;
             foreach (var button in Buttons)
-                button.OnPopupTapped += (s, e) => _ = CloseAsync(new Dictionary<string, object> { { "button", ((PopupButton)s).Text } });
+                button.OnPopupTapped += (s, e) => _ = CloseAsync(new Dictionary<string, object> { { "button", button.Text } });
         }
 
         return Attach(new PopupBase());

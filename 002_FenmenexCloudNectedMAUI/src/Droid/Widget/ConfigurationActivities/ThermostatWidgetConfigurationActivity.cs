@@ -57,7 +57,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
                 return false;
 
             // 0 equals AppWidgetManager.InvalidAppwidgetId, so a missing extra ends the activity.
-            _appWidgetId = (int)extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
+            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
             if (_appWidgetId == 0)
                 return false;
 

@@ -45,7 +45,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
             if (extras == null)
                 return false;
 
-            _appWidgetId = (int)extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
+            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
             if (_appWidgetId == 0)
                 return false;
 
