@@ -44,7 +44,7 @@ namespace Fenmenex.CloudNected.MAUI
 
             // Notification channels exist only from API 26, so older versions skip all channel
             // setup.
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O)
             {
                 var notificationManager = GetSystemService(NotificationService) as NotificationManager;
 

@@ -62,7 +62,7 @@ namespace Fenmenex.CloudNected.MAUI.ViewModels
 
                 // An "OFF" entry marks a request for a new slot, so it is refused once the day
                 // already holds 8 slots; editing an existing slot is still allowed at the limit.
-                if(ScheduleDay.Count >= 8 && hours.Contains("OFF"))
+                if(ScheduleDay.Count >= ScheduleDay.MAX_SLOTS && hours.Contains("OFF"))
                 {
                     await PageDialogService.DisplayAlertAsync(Localization.ATTENTION, Localization.MAX_TIMESLOTS_ERROR, Localization.OK);
                 }

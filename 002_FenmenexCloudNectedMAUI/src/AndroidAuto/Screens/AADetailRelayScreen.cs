@@ -106,11 +106,11 @@ public class AADetailRelayScreen : Screen
   private static int GetIconId(RelayItemViewModel relay)
   {
     if (!relay.IsAvailable)
-      return 2131230884;
+      return Resource.Drawable.aa_relay_unavailable;
 
     if (relay.IsActive)
-      return 2131230883;
+      return Resource.Drawable.aa_relay_active;
     
-    return 2131230885;
+    return Resource.Drawable.aa_relay_inactive;
   }
 }

@@ -414,12 +414,12 @@ public class AAScreenMenu : Screen
   private static int GetIconId(RelayItemViewModel relay)
   {
     if (!relay.IsAvailable)
-      return 2131230884;
+      return Resource.Drawable.aa_relay_unavailable;
 
     if (relay.IsActive)
-      return 2131230883;
+      return Resource.Drawable.aa_relay_active;
     
-    return 2131230885;
+    return Resource.Drawable.aa_relay_inactive;
   }
 
   #endregion

@@ -150,7 +150,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         public void EnterCallingState(string id)
         {
             // SetShowWhenLocked and SetTurnScreenOn exist from API 27; older versions skip them.
-            if ((int)Build.VERSION.SdkInt >= 27)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.OMr1)
             {
                 MainActivity.Current?.SetShowWhenLocked(true);
                 MainActivity.Current?.SetTurnScreenOn(true);
@@ -163,7 +163,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         }
         public void ExitCallingState(string id)
         {
-            if ((int)Build.VERSION.SdkInt >= 27)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.OMr1)
             {
                 MainActivity.Current?.SetShowWhenLocked(false);
                 MainActivity.Current?.SetTurnScreenOn(false);

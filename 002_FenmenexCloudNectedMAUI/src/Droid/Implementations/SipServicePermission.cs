@@ -89,7 +89,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Implementations
         /// </summary>
         public bool CheckCanUseFullScreenIntent()
         {
-            if ((int)Build.VERSION.SdkInt <= 33)
+            if (Build.VERSION.SdkInt <= BuildVersionCodes.Tiramisu)
                 return true;
 
             var manager = NotificationManager.FromContext(MainActivity.Current);

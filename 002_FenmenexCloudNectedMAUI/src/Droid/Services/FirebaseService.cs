@@ -59,7 +59,7 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Services
 
                 // SentTime is milliseconds since the Unix epoch in UTC, so 1500 ms gives 1.5 s
                 // after the epoch.
-                var sentTime = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
+                var sentTime = System.DateTime.UnixEpoch;
                 sentTime = sentTime.AddMilliseconds(message.SentTime);
                 var age = System.DateTime.UtcNow.Subtract(sentTime).TotalSeconds;
                 System.Console.WriteLine($"!!![FENMENEX]!!! OnMessageReceived [age: {age}]");

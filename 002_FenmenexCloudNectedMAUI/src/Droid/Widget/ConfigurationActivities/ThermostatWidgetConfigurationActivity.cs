@@ -56,9 +56,9 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
             if (extras == null)
                 return false;
 
-            // 0 equals AppWidgetManager.InvalidAppwidgetId, so a missing extra ends the activity.
-            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
-            if (_appWidgetId == 0)
+            // A missing extra gives AppWidgetManager.InvalidAppwidgetId, which ends the activity.
+            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, AppWidgetManager.InvalidAppwidgetId);
+            if (_appWidgetId == AppWidgetManager.InvalidAppwidgetId)
                 return false;
 
             return true;

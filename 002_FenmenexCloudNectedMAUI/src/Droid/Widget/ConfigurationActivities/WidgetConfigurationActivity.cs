@@ -45,8 +45,8 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Widget.ConfigurationActivities
             if (extras == null)
                 return false;
 
-            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, 0);
-            if (_appWidgetId == 0)
+            _appWidgetId = extras.GetInt(AppWidgetManager.ExtraAppwidgetId, AppWidgetManager.InvalidAppwidgetId);
+            if (_appWidgetId == AppWidgetManager.InvalidAppwidgetId)
                 return false;
 
             return true;
