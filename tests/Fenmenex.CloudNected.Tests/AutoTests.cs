@@ -9,7 +9,9 @@ namespace Fenmenex.CloudNected.Tests;
 public class AutoTests
 {
     // The relay icons the car screens name: active, unavailable, idle.
-    const int Active = 2131230883, Unavailable = 2131230884, Idle = 2131230885;
+    const int Active = Fenmenex.CloudNected.MAUI.Resource.Drawable.aa_relay_active,
+        Unavailable = Fenmenex.CloudNected.MAUI.Resource.Drawable.aa_relay_unavailable,
+        Idle = Fenmenex.CloudNected.MAUI.Resource.Drawable.aa_relay_inactive;
 
     static AndroidX.Car.App.CarHost Car => Device.Car;
 

@@ -176,7 +176,7 @@ public class FavoritesTests
         }
         finally
         {
-            lock (cloud.Sync) { cloud.Data.Installations.RemoveAll(flats.Contains); account.Installations.RemoveAll(id => id > 1100 && id <= 1123); }
+            lock (cloud.Sync) { cloud.Data.Installations.RemoveAll(flats.Contains); account.Installations.RemoveAll(id => flats.Any(f => f.Id == id)); }
             await SignOutAndInAsync(); // signing out clears the favourites kept on the phone
             await CloseGuideAsync();
         }

@@ -96,7 +96,7 @@ public class WidgetsTests
 
     static async Task<T> ConfigurationAsync<T>(int widget) where T : Android.App.Activity
     {
-        await Ui.UntilAsync(() => Device.CurrentActivity is T a && a.Intent!.GetIntExtra("appWidgetId", 0) == widget, typeof(T).Name);
+        await Ui.UntilAsync(() => Device.CurrentActivity is T a && a.Intent!.GetIntExtra(Android.Appwidget.AppWidgetManager.ExtraAppwidgetId, Android.Appwidget.AppWidgetManager.InvalidAppwidgetId) == widget, typeof(T).Name);
         return (T)Device.CurrentActivity!;
     }
 

@@ -117,7 +117,7 @@ public class AppWidgetProvider : BroadcastReceiver
 			OnDisabled (context);
 			break;
 		case AppWidgetManager.ActionAppwidgetOptionsChanged:
-			OnAppWidgetOptionsChanged (context, manager, intent.GetIntExtra (AppWidgetManager.ExtraAppwidgetId, 0), intent.Extras);
+			OnAppWidgetOptionsChanged (context, manager, intent.GetIntExtra (AppWidgetManager.ExtraAppwidgetId, AppWidgetManager.InvalidAppwidgetId), intent.Extras);
 			break;
 		case AppWidgetManager.ActionAppwidgetRestored:
 			OnRestored (context, intent.GetIntArrayExtra (AppWidgetManager.ExtraAppwidgetOldIds), ids);

@@ -243,7 +243,7 @@ public static class Device
 			activity.PerformStop ();
 		activity.PerformDestroy ();
 		if (activity.Intent?.Action == Android.Appwidget.AppWidgetManager.ActionAppwidgetConfigure)
-			Widgets.Configured (activity.Intent.GetIntExtra (Android.Appwidget.AppWidgetManager.ExtraAppwidgetId, 0), activity.ResultCode == Result.Ok);
+			Widgets.Configured (activity.Intent.GetIntExtra (Android.Appwidget.AppWidgetManager.ExtraAppwidgetId, Android.Appwidget.AppWidgetManager.InvalidAppwidgetId), activity.ResultCode == Result.Ok);
 	}
 
 	public static void PressHome () => OnMain (() => {
