@@ -1,20 +1,19 @@
 using Microsoft.Maui.ApplicationModel;
 using System.Threading.Tasks;
 
-namespace Fenmenex.CloudNected.MAUI.Services
+namespace Fenmenex.CloudNected.MAUI.Services;
+
+/// <summary>
+/// Wraps MAUI permission checks so they go through one interface.
+/// </summary>
+public interface IPermissions
 {
-    public partial interface IPermissions
-    {
-        /// <summary>
-        /// Checks the current status without prompting the user.
-        /// </summary>
-        Task<PermissionStatus> CheckStatusAsync<TPermission>() where TPermission : Permissions.BasePermission;
+    Task<PermissionStatus> CheckStatusAsync<TPermission>() where TPermission : Microsoft.Maui.ApplicationModel.Permissions.BasePermission, new();
 
-        Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : Permissions.BasePermission;
+    Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : Microsoft.Maui.ApplicationModel.Permissions.BasePermission, new();
 
-        /// <summary>
-        /// Only says whether an explanation should be shown before asking again.
-        /// </summary>
-        bool ShouldShowRationale<TPermission>() where TPermission : Permissions.BasePermission;
-    }
+    /// <summary>
+    /// Returns whether an explanation should be shown before asking again.
+    /// </summary>
+    bool ShouldShowRationale<TPermission>() where TPermission : Microsoft.Maui.ApplicationModel.Permissions.BasePermission, new();
 }
