@@ -139,7 +139,7 @@ public sealed class Phone
 		Notify ("setRegistrationStateListener", "onRegistrationFailed.(JILjava/lang/String;)V", account.Id, code, reason);
 	}
 
-	// One line from the PBX (contracts.md); false when it is not a line the engine knows.
+	// One line from the PBX (the line protocol of stubs/CloudServer/Pbx.cs); false when it is not a line the engine knows.
 	bool Handle (Account account, PbxLink link, string line)
 	{
 		var p = line.Trim ().Split (' ', StringSplitOptions.RemoveEmptyEntries);

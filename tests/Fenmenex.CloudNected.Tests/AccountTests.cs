@@ -8,7 +8,7 @@ using Maui.TouchEffect;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Issue 10: sign-in, registration, recover/resend, the side menu, sign-out and restarts, driven through the pages.</summary>
+/// <summary>Sign-in, registration, recover/resend, the side menu, sign-out and restarts, driven through the pages.</summary>
 [Collection("phone")]
 public class AccountTests
 {

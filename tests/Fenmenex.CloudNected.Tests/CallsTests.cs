@@ -13,7 +13,7 @@ using Phone = AndroidHost.Phone;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Door-station calls from the cameras tab, incoming calls by push, relay confirmation (issue 16; engine issue 7).</summary>
+/// <summary>Door-station calls from the cameras tab, incoming calls by push, relay confirmation.</summary>
 [Collection("phone")]
 public class CallsTests
 {

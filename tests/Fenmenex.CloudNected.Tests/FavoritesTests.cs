@@ -12,7 +12,7 @@ using UraniumUI.Controls;
 namespace Fenmenex.CloudNected.Tests;
 
 /// <summary>
-/// Favourites (#6), item info: rename and custom photo (#16), and the first-run quick guide, driven through the app's pages.
+/// Favourites, item info: rename and custom photo, and the first-run quick guide, driven through the app's pages.
 /// Item tiles are reached with the shared <see cref="Favourites"/> helpers; every test leaves the favourites empty.
 /// </summary>
 [Collection("phone")]

@@ -11,7 +11,7 @@ using Maui.TouchEffect;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Installations list, the detail tabs, relays, door stations and the call log (issue 11).</summary>
+/// <summary>Installations list, the detail tabs, relays, door stations and the call log.</summary>
 [Collection("phone")]
 public class InstallationsTests
 {

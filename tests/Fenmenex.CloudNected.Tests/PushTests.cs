@@ -7,7 +7,7 @@ using Device = Android.Host.Device;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Issue 20: the push token, data refresh, localised notifications, legacy data and the full-screen prompt, from the start.</summary>
+/// <summary>The push token, data refresh, localised notifications, legacy data and the full-screen prompt, from the start.</summary>
 [Collection("phone")]
 public class PushTests
 {

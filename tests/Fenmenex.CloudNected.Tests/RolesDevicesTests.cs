@@ -9,7 +9,7 @@ using Device = Android.Host.Device;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Roles (#26, #27) and adding a device by serial or QR code (#29). Each bind is undone by removing its role, as the user would.</summary>
+/// <summary>Roles and adding a device by serial or QR code. Each bind is undone by removing its role, as the user would.</summary>
 [Collection("phone")]
 public class RolesDevicesTests
 {

@@ -13,7 +13,7 @@ using static Fenmenex.CloudNected.Tests.ThermostatTests;
 namespace Fenmenex.CloudNected.Tests;
 
 /// <summary>
-/// Smart schedules (#17–#22) of "Holiday house" (shadow SMART_SCHEDULING-1 of th-2003, seed schedule "Winter", running).
+/// Smart schedules of "Holiday house" (shadow SMART_SCHEDULING-1 of th-2003, seed schedule "Winter", running).
 /// Changes are made on a copy of "Winter" that each test deletes again.
 /// </summary>
 [Collection("phone")]

@@ -12,7 +12,7 @@ using Engine = RalvotraEngine.Engine;
 
 namespace Fenmenex.CloudNected.Tests;
 
-/// <summary>Issue 17: settings, guides, tutorial, info and the MQTT console, driven through their pages.</summary>
+/// <summary>Settings, guides, tutorial, info and the MQTT console, driven through their pages.</summary>
 [Collection("phone")]
 public class SettingsGuidesTests
 {

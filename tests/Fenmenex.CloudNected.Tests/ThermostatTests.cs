@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 namespace Fenmenex.CloudNected.Tests;
 
 /// <summary>
-/// Thermostat tab (#11), pause (#24), suspend (#25) and AddTemperaturePage (#23) on "Holiday house" (thing th-2003).
+/// Thermostat tab, pause, suspend and AddTemperaturePage on "Holiday house" (thing th-2003).
 /// Controls are tapped through their bindings, as a touch fires them.
 /// </summary>
 [Collection("phone")]

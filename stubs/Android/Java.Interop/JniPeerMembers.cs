@@ -51,7 +51,7 @@ public struct JniArgumentValue
 	};
 }
 
-// Lets generated code pass `null` where no unsafe context exists (binding.md §2.5).
+// Lets generated code pass `null` where no unsafe context exists.
 public readonly unsafe struct JniArgumentValuePtr
 {
 	readonly JniArgumentValue* p;
