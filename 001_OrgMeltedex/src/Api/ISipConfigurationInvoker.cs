@@ -17,8 +17,9 @@ namespace Org.Meltedex.Api {
 	internal class ISipConfigurationInvoker : global::Java.Lang.Object, global::Org.Meltedex.Api.ISipConfiguration {
 		
 		/// <summary>
-		/// Handle of the Java interface class, taken from the peer table at 1675. It is the same
-		/// value ThresholdClass returns at 27.
+		/// Handle of the Java interface class, taken from the peer table
+		/// _members_org_meltedex_api_ISipConfiguration. It is the same value ThresholdClass
+		/// returns.
 		/// </summary>
 		static IntPtr java_class_ref {
 			get { return _members_org_meltedex_api_ISipConfiguration.JniPeerType.PeerReference.Handle; }
@@ -56,9 +57,10 @@ namespace Org.Meltedex.Api {
 #pragma warning disable 0169, 0414
 		/// <summary>
 		/// Builds the delegate for n_GetAllIncomingNetworks once and caches it in the static field
-		/// at 38. Every registration then receives the same instance. The static field also keeps
-		/// the delegate alive while native code may still call through it. The null check is not
-		/// locked. A race can build two delegates, but both wrap the same static method.
+		/// cb_getAllIncomingNetworks_GetAllIncomingNetworks_Ljava_util_List_. Every registration
+		/// then receives the same instance. The static field also keeps the delegate alive while
+		/// native code may still call through it. The null check is not locked. A race can build
+		/// two delegates, but both wrap the same static method.
 		/// </summary>
 		static Delegate GetGetAllIncomingNetworksHandler ()
 		{
@@ -591,8 +593,8 @@ namespace Org.Meltedex.Api {
 		static IntPtr n_GetRingtone (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.ISipConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// NewString turns the managed result into a new local Java string to return. As at 50,
-			// JNI frees it when control returns to Java.
+			// NewString turns the managed result into a new local Java string to return. As in
+			// n_GetAllIncomingNetworks, JNI frees it when control returns to Java.
 			return JNIEnv.NewString (__this.Ringtone);
 		}
 #pragma warning restore 0169
@@ -1020,8 +1022,8 @@ namespace Org.Meltedex.Api {
 		static Delegate GetGetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
 			// The marshal type names its shape: after "PP" (JNIEnv and this) come three "L" object
-			// parameters, and the final "I" is an int result. This matches the n_ signature at
-			// 961.
+			// parameters, and the final "I" is an int result. This matches the signature of
+			// n_GetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_.
 			if (cb_getCodecPriority_GetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__I is null)
 				cb_getCodecPriority_GetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_I) n_GetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_);
 			return cb_getCodecPriority_GetCodecPriority_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String__I;
@@ -1057,8 +1059,8 @@ namespace Org.Meltedex.Api {
 			IntPtr native_p2 = JNIEnv.NewString (p2);
 			try {
 				// Three argument slots on the stack, filled in descriptor order. The pointer is
-				// only valid inside this method, which holds because the call at 983 finishes
-				// before return. This stackalloc is why the method is marked unsafe.
+				// only valid inside this method, which holds because the InvokeAbstractInt32Method
+				// call finishes before return. This stackalloc is why the method is marked unsafe.
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
@@ -1309,7 +1311,8 @@ namespace Org.Meltedex.Api {
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members_org_meltedex_api_ISipConfiguration.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The result's local reference is released through TransferLocalRef. The
-				// argument's reference is deleted separately at 1215.
+				// argument's reference is deleted separately by DeleteLocalRef in the finally
+				// block.
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -1345,8 +1348,8 @@ namespace Org.Meltedex.Api {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members_org_meltedex_api_ISipConfiguration.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				// As at 1213, the result reference is owned by the conversion. Both argument
-				// references are deleted in the finally block.
+				// As in GetPreferenceStringValue, the result reference is owned by the conversion.
+				// Both argument references are deleted in the finally block.
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -1380,8 +1383,8 @@ namespace Org.Meltedex.Api {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members_org_meltedex_api_ISipConfiguration.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				// The same ownership split as at 1213: the result is released through
-				// TransferLocalRef and the argument in the finally block.
+				// The same ownership split as in GetPreferenceStringValue: the result is released
+				// through TransferLocalRef and the argument in the finally block.
 				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -1440,21 +1443,22 @@ namespace Org.Meltedex.Api {
 		public unsafe void SetCodecList (IList<string> p0)
 		{
 			const string __id = "setCodecList.(Ljava/util/List;)V";
-			// ToLocalJniHandle yields a Java-side handle for the managed list. It is deleted at
-			// 1338 once the call returns.
+			// ToLocalJniHandle yields a Java-side handle for the managed list. It is deleted by
+			// DeleteLocalRef in the finally block once the call returns.
 			IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				_members_org_meltedex_api_ISipConfiguration.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
-				// The handle from ToLocalJniHandle at 1332 is a local reference owned by this
+				// The handle from ToLocalJniHandle is a local reference owned by this
 				// method. It is deleted here whether or not the call throws. The list p0 itself
 				// stays with the caller.
 				JNIEnv.DeleteLocalRef (native_p0);
 				// Keeps p0 reachable until the Java call has returned. If p0 is itself backed by a
 				// Java object, collecting it earlier could let its finalizer release that
-				// reference while Java is still reading the list passed at 1335.
+				// reference while Java is still reading the list passed to
+				// InvokeAbstractVoidMethod.
 				GC.KeepAlive (p0);
 			}
 		}
@@ -1642,7 +1646,8 @@ namespace Org.Meltedex.Api {
 		static void n_SetVideoCodecList_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.ISipConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// As at 1324, the incoming list handle stays owned by the Java caller.
+			// As in n_SetCodecList_Ljava_util_List_, the incoming list handle stays owned by the
+			// Java caller.
 			var p0 = JavaList<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetVideoCodecList (p0);
 		}
@@ -1651,7 +1656,8 @@ namespace Org.Meltedex.Api {
 		public unsafe void SetVideoCodecList (IList<string> p0)
 		{
 			const string __id = "setVideoCodecList.(Ljava/util/List;)V";
-			// As at 1332, the list handle is a local reference deleted in the finally block below.
+			// As in SetCodecList, the list handle is a local reference deleted in the finally block
+			// below.
 			IntPtr native_p0 = JavaList<string>.ToLocalJniHandle (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
@@ -1659,9 +1665,9 @@ namespace Org.Meltedex.Api {
 				_members_org_meltedex_api_ISipConfiguration.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
-				// Keeps p0 reachable until setVideoCodecList has returned, as at 1339. Without it,
-				// a list wrapping a Java object could be finalized while Java still uses the
-				// handle passed at 1531.
+				// Keeps p0 reachable until setVideoCodecList has returned, as in SetCodecList.
+				// Without it, a list wrapping a Java object could be finalized while Java still
+				// uses the handle passed to InvokeAbstractVoidMethod.
 				GC.KeepAlive (p0);
 			}
 		}
@@ -1797,8 +1803,8 @@ namespace Org.Meltedex.Api {
 			const string __id = "asBinder.()Landroid/os/IBinder;";
 			try {
 				// asBinder is declared on android.os.IInterface, so it is looked up through the
-				// IInterface table from 1669 rather than the ISipConfiguration table used by every
-				// other call here.
+				// IInterface table _members_android_os_IInterface rather than the ISipConfiguration
+				// table used by every other call here.
 				var __rm = _members_android_os_IInterface.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// TransferLocalRef gives the returned local reference to the resulting IBinder
 				// wrapper. The result may be null, as the nullable return type allows.
@@ -1808,7 +1814,7 @@ namespace Org.Meltedex.Api {
 		}
 
 		/// <summary>
-		/// Member table for android/os/IInterface. In this class only AsBinder at 1663 calls
+		/// Member table for android/os/IInterface. In this class only AsBinder calls
 		/// through it.
 		/// </summary>
 		static readonly JniPeerMembers _members_android_os_IInterface = new XAPeerMembers ("android/os/IInterface", typeof (ISipConfigurationInvoker));
@@ -1819,8 +1825,8 @@ namespace Org.Meltedex.Api {
 
 		/// <summary>
 		/// Every ISipConfiguration call in this class goes through this table. Its JNI type name
-		/// must stay equal to the name in the Register attribute at 12. The invoker type passed
-		/// here is what ThresholdType reports at 33.
+		/// must stay equal to the name in the Register attribute on ISipConfigurationInvoker. The
+		/// invoker type passed here is what ThresholdType reports.
 		/// </summary>
 		static readonly JniPeerMembers _members_org_meltedex_api_ISipConfiguration = new XAPeerMembers ("org/meltedex/api/ISipConfiguration", typeof (ISipConfigurationInvoker));
 
