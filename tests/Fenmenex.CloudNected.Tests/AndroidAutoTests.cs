@@ -6,7 +6,7 @@ using Device = Android.Host.Device;
 namespace Fenmenex.CloudNected.Tests;
 
 [Collection("phone")]
-public class AutoTests
+public class AndroidAutoTests
 {
     // The relay icons the car screens name: active, unavailable, idle.
     const int Active = Fenmenex.CloudNected.MAUI.Resource.Drawable.aa_relay_active,
