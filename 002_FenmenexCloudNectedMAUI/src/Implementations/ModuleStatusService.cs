@@ -380,13 +380,14 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
                 catch(Exception ex)
                 {
                     System.Console.WriteLine("[MQTT] GET STATUS EXCEPTION: " + ex.Message);
+                    tcs?.TrySetException(ex);
                 }
             }
 
             try
             {
-                // If tcs stayed null because of an exception above, this await throws and also
-                // ends as NetworkError.
+                // An exception above fails the waiter (or leaves tcs null), so this await throws
+                // and also ends as NetworkError.
                 return new ServerResponse<Dictionary<string, object>>(await tcs.Task, ServerResponse.ResponseStatus.OK, null);
             }
             catch (Exception ex)

@@ -291,12 +291,11 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
         /// <returns></returns>
         public async Task<bool> RegisterAsync(SipServerData sipData)
         {
-            // HACK: If a registration attempt is already in progress, these will at some point 
-            // connected to the same registration result.
+            // Results are matched by order, so one registration attempt runs at a time: a caller
+            // that finds one in progress waits for it and then registers its own server.
             if (currentRegistrationTask is null)
             {
-                // The field is cleared only by the caller that started the attempt; callers that
-                // joined it return the shared result unchanged.
+                // The field is cleared only by the caller that started the attempt.
                 this.currentRegistrationTask = DoRegisterAsync(sipData);
                 try
                 {
@@ -309,7 +308,8 @@ namespace Fenmenex.CloudNected.MAUI.Implementations
             }
             else
             {
-                return await this.currentRegistrationTask;
+                await this.currentRegistrationTask;
+                return await RegisterAsync(sipData);
             }
         }
 

@@ -23,9 +23,9 @@ namespace Fenmenex.CloudNected.MAUI.Droid.Services
         {
             var incomingCallService = ContainerLocator.Container.Resolve<IIncomingCallService>();
 
-            // An intent carrying "callid" rejects that call; any other intent starts call
-            // initialization.
-            if (intent.HasExtra("callid"))
+            // An intent whose "callanswer" is false (the notification's reject action) rejects
+            // the call "callid"; any other intent starts call initialization.
+            if (!intent.GetBooleanExtra("callanswer", true))
             {
                 var callid = intent.GetStringExtra("callid");
                 
